@@ -13,7 +13,7 @@ public partial class FormAllProjects
             My.MyProject.Computer.Clipboard.Clear();
             DataGridView1.SelectAll();
             My.MyProject.Computer.Clipboard.SetDataObject(DataGridView1.GetClipboardContent());
-            objExcel = (Microsoft.Office.Interop.Excel.Application)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(new System.Guid("00024500-0000-0000-C000-000000000046")));
+            objExcel = new Microsoft.Office.Interop.Excel.Application();
             objExcel.Workbooks.Add();
 
             Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(objExcel.ActiveSheet, null, "PasteSpecial", new object[] { "HTML", false, false }, new string[] { "Format", "Link", "DisplayAsIcon" }, null, null, true);

@@ -30,6 +30,7 @@ namespace Explorer
             this.Load += new System.EventHandler(this.FormCallReports_Load);
             FormCallReports.__ENCAddToList(this);
             this.InitializeComponent();
+            ModuleSystem.BindEdits(this);
         }
         
         [System.Diagnostics.DebuggerNonUserCode]
@@ -761,7 +762,7 @@ namespace Explorer
             try
             {
                 ModuleSystem.Hourglass();
-                this.objWord = (Microsoft.Office.Interop.Word.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("000209FF-0000-0000-C000-000000000046")));
+                this.objWord = new Microsoft.Office.Interop.Word.Application();
                 Microsoft.Office.Interop.Word.Documents documents = this.objWord.Documents;
                 object template = AppDomain.CurrentDomain.BaseDirectory + "\\Letterhead.dot";
                 object missing = System.Reflection.Missing.Value;
@@ -786,6 +787,15 @@ namespace Explorer
                 Microsoft_VB.Interaction.MsgBox("You must save your save your letterhead with the name 'Letterhead.dot' in the folder " + AppDomain.CurrentDomain.BaseDirectory + ".", Microsoft_VB.MsgBoxStyle.Critical, null);
                 Microsoft_VB_CompilerServces.ProjectData.ClearProjectError();
             }
+        }
+
+        private void Timer1_Tick(object sender, System.EventArgs e)
+        {
+            object missing = System.Reflection.Missing.Value;
+            ((Microsoft.Office.Interop.Word._Application)this.objWord).Quit(ref missing, ref missing, ref missing);
+            this.objWord = null;
+            Explorer.My.MyProject.Computer.Clipboard.Clear();
+            this.Timer1.Enabled = false;
         }
         
         private void ButtonDelete_Click(object sender, System.EventArgs e)

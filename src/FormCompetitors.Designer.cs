@@ -23,6 +23,7 @@ namespace Explorer
             this.KeyUp += FormCompetitors_KeyUp;
             Load += FormCompetitors_Load;
             InitializeComponent();
+            ModuleSystem.BindEdits(this);
         }
 
         //Form overrides dispose to clean up the component list.

@@ -41,6 +41,30 @@ namespace Explorer
 		   ProjectData.EndApp();
 		}
 
+		private void ToolStripButtonSave_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				ModuleSystem.Hourglass();
+				Validate();
+				Table18BindingSource.EndEdit();
+				Table18TableAdapter.Update(TrackerDataSet);
+				ModuleSystem.Arrow();
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				ModuleSystem.Arrow();
+				Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, null);
+				ProjectData.ClearProjectError();
+			}
+		}
+
+		private void FormContacts_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			ToolStripButtonSave_Click(sender, e);
+		}
+
 		private void TimerGeneral_Tick(object sender, EventArgs e)
 		{
 			Text = TextBoxCompany.Text + " - " + TextBoxFirstName.Text + " " + TextBoxLastName.Text;

@@ -348,6 +348,7 @@ namespace Explorer
             Load += new EventHandler(this.FormContacts_Load);
             __ENCAddToList(this);
             InitializeComponent();
+            ModuleSystem.BindEdits(this);
         }
 
         [DebuggerNonUserCode]

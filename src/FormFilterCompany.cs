@@ -945,6 +945,7 @@ namespace Explorer
 			MouseMove += FormFilterCompany_MouseMove;
 			__ENCAddToList(this);
 			InitializeComponent();
+			ModuleSystem.BindEdits(this);
 		}
 
 		[DebuggerNonUserCode]

@@ -152,6 +152,7 @@ namespace Explorer
             base.Load += new EventHandler(this.FormImport_Load);
             __ENCAddToList(this);
             this.InitializeComponent();
+            ModuleSystem.BindEdits(this);
         }
 
         [DebuggerNonUserCode]

@@ -17,6 +17,7 @@ namespace Explorer {
 			Load += FormImportNew_Load;
 			__ENCAddToList(this);
 			InitializeComponent();
+			ModuleSystem.BindEdits(this);
 		}
 
 		//Form overrides dispose to clean up the component list.
@@ -598,7 +599,7 @@ namespace Explorer {
 		private void InitializeComponent()
 		{
 			components = new System.ComponentModel.Container();
-			System.Windows.Forms.ComponentResourceManager resources = new System.Windows.Forms.ComponentResourceManager(typeof(FormImportNew));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormImportNew));
 			ButtonExport = new System.Windows.Forms.Button();
 			ButtonImport = new System.Windows.Forms.Button();
 			LabelExport = new System.Windows.Forms.Label();

@@ -164,6 +164,7 @@ namespace Explorer
 			MouseMove += this.FormLetters_MouseMove;
 			base.Resize += this.FormLetters_Resize;
 			InitializeComponent();
+			ModuleSystem.BindEdits(this);
 		}
 
 		[DebuggerNonUserCode()]
@@ -1565,7 +1566,7 @@ namespace Explorer
 				try
 				{
 					ModuleSystem.Hourglass();
-					this.objWord = Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("000209FF-0000-0000-C000-000000000046")));
+					this.objWord = new Microsoft.Office.Interop.Word.Application();
 					this.RichTextBox1.Font = new Font("Calibri", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
 					NewLateBinding.LateCall(NewLateBinding.LateGet(this.objWord, null, "Documents", new object[0], null, null, null), null, "Add", new object[]
 					{
@@ -1593,6 +1594,14 @@ namespace Explorer
 					ProjectData.ClearProjectError();
 				}
 			}
+		}
+
+		private void Timer1_Tick(object sender, EventArgs e)
+		{
+			NewLateBinding.LateCall(this.objWord, null, "Quit", new object[0], null, null, null, true);
+			this.objWord = null;
+			MyProject.Computer.Clipboard.Clear();
+			this.Timer1.Enabled = false;
 		}
 
 		private void ButtonDelete_Click(object sender, EventArgs e)

@@ -17,6 +17,7 @@ namespace Explorer
                 MouseMove += FormMaintenance_MouseMove;
                 myPath = Application.StartupPath;
                 InitializeComponent();
+                ModuleSystem.BindEdits(this);
             }
             // ==================================================
 
@@ -27,6 +28,19 @@ namespace Explorer
                 Table02BindingSource.EndEdit();
                 TableAdapterManager.UpdateAll(UserDataSet);
                 ModuleSystem.Arrow();
+            }
+            // ==================================================
+
+            private void FormMaintenance_Load(System.Object sender, System.EventArgs e)
+            {
+                Table02TableAdapter.Fill(UserDataSet.Table02);
+                BackColor = System.Drawing.Color.White;
+                MaximizeBox = false;
+                Width = 788;
+                Height = 500;
+                Left = Convert.ToInt32(Math.Round(My.MyProject.Computer.Screen.WorkingArea.Width / 2.0 - Width / 2.0));
+                Top = Convert.ToInt32(Math.Round(My.MyProject.Computer.Screen.WorkingArea.Height / 2.0 - Height / 2.0));
+                FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             }
             // ==================================================
 

@@ -21,6 +21,7 @@ namespace Explorer
             Load += FormMarket_Load;
             __ENCAddToList(this);
             InitializeComponent();
+            ModuleSystem.BindEdits(this);
         }
 
         [DebuggerNonUserCode()]

@@ -22,6 +22,7 @@ namespace Explorer
             __ENCAddToList(this);
             // This call is required by the Windows Form Designer.
             InitializeComponent();
+            ModuleSystem.BindEdits(this);
         }
 
         private static List<WeakReference> __ENCList = new List<WeakReference>();

@@ -149,6 +149,7 @@ namespace Explorer {
             this.Load += new System.EventHandler(this.FormOverdue_Load);
             __ENCAddToList(this);
             this.InitializeComponent();
+            ModuleSystem.BindEdits(this);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]

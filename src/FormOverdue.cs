@@ -43,6 +43,35 @@ namespace Explorer
             }
         }
 
+        private void FormOverdue_Activated(object sender, EventArgs e)
+        {
+            ModuleSystem.Hourglass();
+            LabelCalculate.Visible = true;
+            ProgressBar1.Visible = true;
+            ProgressBar1.Value = 0;
+            ProgressBar1.Maximum = TrackerDataSet.Table18.Rows.Count;
+            TrackerDataSet.Table10.Clear();
+            foreach (System.Data.DataRow contact in TrackerDataSet.Table18.Rows)
+            {
+                // The meeting frequency (Number01) counts days since the last meeting (Date01).
+                if (!Information.IsDBNull(contact["Date01"]) && !Information.IsDBNull(contact["Number01"]) && ((DateTime)contact["Date01"]).AddDays(Convert.ToDouble(contact["Number01"])) < DateAndTime.Today)
+                {
+                    System.Data.DataRow overdue = TrackerDataSet.Table10.NewRow();
+                    overdue["Text01"] = contact["Text03"] + " " + contact["Text04"];
+                    overdue["Text02"] = contact["Text01"];
+                    overdue["Text03"] = contact["Text21"];
+                    overdue["Number01"] = contact["Number01"];
+                    overdue["Date01"] = contact["Date01"];
+                    TrackerDataSet.Table10.Rows.Add(overdue);
+                }
+                ProgressBar1.Value++;
+            }
+            TrackerDataSet.Table10.AcceptChanges();
+            LabelCalculate.Visible = false;
+            ProgressBar1.Visible = false;
+            ModuleSystem.Arrow();
+        }
+
         private void FormOverdue_Load(object sender, EventArgs e)
         {
             Table18TableAdapter.Fill(TrackerDataSet.Table18);

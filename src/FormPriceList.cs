@@ -25,6 +25,7 @@ namespace Explorer
 			Load += FormPriceList_Load;
 			MouseMove += FormPriceList_MouseMove;
 			this.InitializeComponent();
+			ModuleSystem.BindEdits(this);
 
 		}
 		#endregion

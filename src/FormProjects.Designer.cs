@@ -203,6 +203,7 @@ namespace Explorer {
             this.Load += new global::System.EventHandler(this.FormProjects_Load);
             this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.FormProjects_MouseMove);
             InitializeComponent();
+            ModuleSystem.BindEdits(this);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCode()]

@@ -114,7 +114,7 @@ namespace Explorer {
         }
         
         private void Timer1_Tick(object sender, EventArgs e) {
-            if (this.Text02TextBox.Text != "ToolStripLabelProject") {
+            if (this.Text02TextBox.Text != "") {
                 this.ToolStripLabelProject.Text = "Project Name: " + this.Text02TextBox.Text;
                 this.ToolStripLabelDate.Text = "Date Entered: " + this.Date01TextBox.Text;
             }
@@ -217,6 +217,27 @@ namespace Explorer {
             }
         }
         
+        private void Active_Projects() {
+            Projects("Active Project");
+        }
+        
+        private void Cancelled_Projects() {
+            Projects("Cancelled Project");
+        }
+        
+        private void Completed_Projects() {
+            Projects("Completed Project");
+        }
+        
+        private void Projects(string status) {
+            this.Table04TableAdapter.FillByStatus(this.TrackerDataSet.Table04, My.MyProject.Forms.FormContacts.TextBoxOriginalName.Text, status);
+            Action_Steps();
+        }
+        
+        private void Action_Steps() {
+            this.Table05TableAdapter.FillByProject(this.TrackerDataSet.Table05, (int)Conversion.Val(this.AutonumberTextBox.Text));
+        }
+        
         private void Reset() {
             this.ToolStripButtonDeleteAction.Enabled = true;
             this.GroupBoxFollowUp.Visible = false;
@@ -302,6 +323,7 @@ namespace Explorer {
             int projectCount = this.Table04BindingSource.Count;
             for (int project = 1; project <= projectCount; project++) {
                 NewLateBinding.LateCall(NewLateBinding.LateGet(objWord, null, "Selection", new object[0], null, null, null), null, "TypeText", new object[] { "\r\n\r\n\r\nProject Name: " + this.Text02TextBox.Text + "\r\n" }, null, null, null, true);
+                this.Table05BindingSource.MoveFirst();
                 int stepCount = this.Table05BindingSource.Count;
                 for (int step = 1; step <= stepCount; step++) {
                     NewLateBinding.LateCall(NewLateBinding.LateGet(objWord, null, "Selection", new object[0], null, null, null), null, "TypeText", new object[] { "Date: " + this.Date01TextBoxProjects.Text + " " + this.Mem01TextBox.Text + "\r\n" }, null, null, null, true);
@@ -336,6 +358,7 @@ namespace Explorer {
             int projectCount = this.Table04BindingSource.Count;
             for (int project = 1; project <= projectCount; project++) {
                 NewLateBinding.LateCall(NewLateBinding.LateGet(objWord, null, "Selection", new object[0], null, null, null), null, "TypeText", new object[] { "\r\nProject Name: " + this.Text02TextBox.Text + "\r\n" }, null, null, null, true);
+                this.Table05BindingSource.MoveFirst();
                 int stepCount = this.Table05BindingSource.Count;
                 for (int step = 1; step <= stepCount; step++) {
                     NewLateBinding.LateCall(NewLateBinding.LateGet(objWord, null, "Selection", new object[0], null, null, null), null, "TypeText", new object[] { "Date: " + this.Date01TextBoxProjects.Text + " " + this.Mem01TextBox.Text + "\r\n" }, null, null, null, true);

@@ -12,6 +12,7 @@ namespace Explorer {
             Load += new EventHandler(FormSales_Load);
             FormClosing += new System.Windows.Forms.FormClosingEventHandler(FormSales_FormClosing);
             InitializeComponent();
+            ModuleSystem.BindEdits(this);
         }
 
         //Form overrides dispose to clean up the component list.

@@ -229,14 +229,17 @@ namespace Explorer
             set
             {
                 EventHandler EventHandler = new EventHandler(this.CheckBoxArchive_CheckedChanged);
+                EventHandler SaveHandler = new EventHandler(this.Table19BindingNavigatorSaveItem_Click);
                 if ((this._CheckBoxArchive != null))
                 {
                     this._CheckBoxArchive.CheckedChanged -= EventHandler;
+                    this._CheckBoxArchive.CheckedChanged -= SaveHandler;
                 }
                 this._CheckBoxArchive = value;
                 if ((this._CheckBoxArchive != null))
                 {
                     this._CheckBoxArchive.CheckedChanged += EventHandler;
+                    this._CheckBoxArchive.CheckedChanged += SaveHandler;
                 }
             }
         }

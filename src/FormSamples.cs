@@ -18,6 +18,7 @@ namespace Explorer
             this.Load += FormSamples_Load;
             __ENCAddToList(this);
             this.InitializeComponent();
+            ModuleSystem.BindEdits(this);
         }
 
         private void FormSamples_FormClosing(object sender, FormClosingEventArgs e)
@@ -95,9 +96,7 @@ namespace Explorer
             try
             {
                 ModuleSystem.Hourglass();
-                this.objWord = (Microsoft.Office.Interop.Word.Application)Activator.CreateInstance(
-                    Type.GetTypeFromCLSID(new Guid("000209FF-0000-0000-C000-000000000046"))
-                );
+                this.objWord = new Microsoft.Office.Interop.Word.Application();
                 this.objWord.Documents.Add(
                     AppDomain.CurrentDomain.BaseDirectory + "\\Letterhead.dot",
                     System.Reflection.Missing.Value,

@@ -58,6 +58,7 @@ namespace Explorer
 			FormClosing += FormStartUp_FormClosing;
 			__ENCAddToList(this);
 			InitializeComponent();
+			ModuleSystem.BindEdits(this);
 		}
 
 		[DebuggerNonUserCode]

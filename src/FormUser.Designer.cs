@@ -381,6 +381,7 @@ namespace Explorer
             __ENCAddToList(this);
             //This call is required by the Windows Form Designer.
             this.InitializeComponent();
+            ModuleSystem.BindEdits(this);
         }
 
         private static global::System.Collections.Generic.List<global::System.WeakReference> __ENCList = new global::System.Collections.Generic.List<global::System.WeakReference>();

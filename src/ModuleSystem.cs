@@ -3,6 +3,8 @@ using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
 using DAO;
 using System.Data.SqlClient;
+using System;
+using System.Data;
 #pragma warning disable 1574,1584,1591
 namespace Explorer
 {
@@ -17,6 +19,66 @@ namespace Explorer
 		public static void Arrow()
 		{
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Arrow;
+		}
+
+		// Mono's Validate() and EndEdit() do not pull control values into the row, and its AddNew()
+		// leaves the position on the old row: each binding of the form writes its control's value
+		// into the current row as soon as it changes and parses, and a BindingSource moves to a row
+		// as soon as it is added. Called once by each form that has bindings.
+		private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<BindingSource, object> MovedOnAdd = new System.Runtime.CompilerServices.ConditionalWeakTable<BindingSource, object>();
+
+		public static void BindEdits(Control control)
+		{
+			foreach (Binding binding in control.DataBindings)
+			{
+				Binding b = binding;
+				System.Reflection.EventInfo changed = control.GetType().GetEvent(b.PropertyName + "Changed");
+				if (changed != null)
+					changed.AddEventHandler(control, new EventHandler((sender, e) => WriteBinding(b)));
+				BindingSource source = b.DataSource as BindingSource;
+				object hooked;
+				if (source != null && !MovedOnAdd.TryGetValue(source, out hooked))
+				{
+					MovedOnAdd.Add(source, null);
+					source.ListChanged += (sender, e) =>
+					{
+						if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && e.NewIndex < source.Count && source[e.NewIndex] is DataRowView view && view.IsNew)
+							source.Position = e.NewIndex;
+					};
+				}
+			}
+			foreach (Control child in control.Controls)
+				BindEdits(child);
+		}
+
+		private static void WriteBinding(Binding binding)
+		{
+			DataRowView view = binding.BindingManagerBase?.Current as DataRowView;
+			string column = binding.BindingMemberInfo.BindingField;
+			if (view == null || !view.Row.Table.Columns.Contains(column))
+				return;
+			object value = binding.Control.GetType().GetProperty(binding.PropertyName).GetValue(binding.Control, null);
+			Type type = view.Row.Table.Columns[column].DataType;
+			if (value == null || value is string && ((string)value).Length == 0)
+				value = DBNull.Value;
+			else if (!type.IsInstanceOfType(value))
+			{
+				try
+				{
+					value = Convert.ChangeType(value, type);
+				}
+				catch (Exception)
+				{
+					return;
+				}
+			}
+			if (!object.Equals(view.Row[column], value))
+			{
+				ControlUpdateMode mode = binding.ControlUpdateMode;
+				binding.ControlUpdateMode = ControlUpdateMode.Never;
+				view.Row[column] = value;
+				binding.ControlUpdateMode = mode;
+			}
 		}
 	}
 }
