@@ -739,7 +739,7 @@ namespace Explorer
                 ModuleSystem.Hourglass();
                 this.RichTextBox1.SelectAll();
                 this.RichTextBox1.Copy();
-                Microsoft.Office.Interop.Outlook.Application application = (Microsoft.Office.Interop.Outlook.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("0006F03A-0000-0000-C000-000000000046")));
+                Microsoft.Office.Interop.Outlook.Application application = new Microsoft.Office.Interop.Outlook.Application();
                 MailItem mailItem = (MailItem)application.CreateItem(Microsoft.Office.Interop.Outlook.OlItemType.olMailItem);
                 mailItem.Subject = "Call Report - " + this.LabelText01.Text;
                 mailItem.Body = this.RichTextBox1.Text;
@@ -996,7 +996,7 @@ namespace Explorer
             {
                 Process.Start("Outlook.exe");
             }
-            Microsoft.Office.Interop.Outlook.Application application = (Microsoft.Office.Interop.Outlook.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("0006F03A-0000-0000-C000-000000000046")));
+            Microsoft.Office.Interop.Outlook.Application application = new Microsoft.Office.Interop.Outlook.Application();
             Microsoft.Office.Interop.Outlook._NameSpace session = application.Session;
             Microsoft.Office.Interop.Outlook.MAPIFolder notesFolder = session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderNotes);
             application.ActiveExplorer().CurrentFolder = notesFolder;

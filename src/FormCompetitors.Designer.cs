@@ -289,7 +289,7 @@ namespace Explorer
             this.Table06BindingNavigator.BindingSource = this.Table06BindingSource;
             this.Table06BindingNavigator.CountItem = this.BindingNavigatorCountItem;
             this.Table06BindingNavigator.CountItemFormat = "OF {0}";
-            this.Table06BindingNavigator.DeleteItem = this.BindingNavigatorDeleteItem;
+            this.Table06BindingNavigator.DeleteItem = null;
             this.Table06BindingNavigator.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.BindingNavigatorMoveFirstItem,
             this.BindingNavigatorMovePreviousItem,

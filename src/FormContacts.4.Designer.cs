@@ -16,7 +16,7 @@ namespace Explorer
                 {
                     ModuleSystem.Hourglass();
                     Guid appGUID = new Guid("0006F03A-0000-0000-C000-000000000046");
-                    Microsoft.Office.Interop.Outlook.Application OutApp = (Microsoft.Office.Interop.Outlook.Application)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(appGUID));
+                    Microsoft.Office.Interop.Outlook.Application OutApp = new Microsoft.Office.Interop.Outlook.Application();
                     Microsoft.Office.Interop.Outlook.TaskItem myTask = (Microsoft.Office.Interop.Outlook.TaskItem)OutApp.CreateItem(Microsoft.Office.Interop.Outlook.OlItemType.olTaskItem);
                     string Name = TextBoxFirstName.Text + " " + TextBoxLastName.Text;
                     string Company = TextBoxCompany.Text;
@@ -45,7 +45,7 @@ namespace Explorer
                 {
                     if (Process.GetProcessesByName("OutLook").Length < 1) Process.Start("Outlook.exe");
                     Guid appGUID = new Guid("0006F03A-0000-0000-C000-000000000046");
-                    Microsoft.Office.Interop.Outlook.Application OutApp = (Microsoft.Office.Interop.Outlook.Application)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(appGUID));
+                    Microsoft.Office.Interop.Outlook.Application OutApp = new Microsoft.Office.Interop.Outlook.Application();
                     Microsoft.Office.Interop.Outlook._NameSpace NS = OutApp.Session;
                     Microsoft.Office.Interop.Outlook.MAPIFolder CalendarFolder = NS.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderCalendar);
                     OutApp.ActiveExplorer().CurrentFolder = CalendarFolder;
@@ -100,7 +100,7 @@ namespace Explorer
                     {
                         if (Process.GetProcessesByName("OutLook").Length < 1) Process.Start("Outlook.exe");
                         Guid appGUID = new Guid("0006F03A-0000-0000-C000-000000000046");
-                        Microsoft.Office.Interop.Outlook.Application OutApp = (Microsoft.Office.Interop.Outlook.Application)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(appGUID));
+                        Microsoft.Office.Interop.Outlook.Application OutApp = new Microsoft.Office.Interop.Outlook.Application();
                         Microsoft.Office.Interop.Outlook.MailItem myMail = (Microsoft.Office.Interop.Outlook.MailItem)OutApp.CreateItem(Microsoft.Office.Interop.Outlook.OlItemType.olMailItem);
                         myMail.To = TextBoxEMail.Text;
                         myMail.Display(System.Reflection.Missing.Value);
@@ -249,7 +249,7 @@ namespace Explorer
                         Process.Start("Outlook.exe");
                         System.Threading.Thread.Sleep(1000);
                         Guid appGUID = new Guid("0006F03A-0000-0000-C000-000000000046");
-                        Microsoft.Office.Interop.Outlook.Application OutApp = (Microsoft.Office.Interop.Outlook.Application)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(appGUID));
+                        Microsoft.Office.Interop.Outlook.Application OutApp = new Microsoft.Office.Interop.Outlook.Application();
                         Microsoft.Office.Interop.Outlook._NameSpace NS = OutApp.Session;
                         Microsoft.Office.Interop.Outlook.MAPIFolder InboxFolder = NS.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderInbox);
                         OutApp.ActiveExplorer().CurrentFolder = InboxFolder;
@@ -296,7 +296,7 @@ namespace Explorer
                         Process.Start("Outlook.exe");
                         System.Threading.Thread.Sleep(1000);
                         Guid appGUID = new Guid("0006F03A-0000-0000-C000-000000000046");
-                        Microsoft.Office.Interop.Outlook.Application OutApp = (Microsoft.Office.Interop.Outlook.Application)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(appGUID));
+                        Microsoft.Office.Interop.Outlook.Application OutApp = new Microsoft.Office.Interop.Outlook.Application();
                         Microsoft.Office.Interop.Outlook._NameSpace NS = OutApp.Session;
                         Microsoft.Office.Interop.Outlook.MAPIFolder InboxFolder = NS.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderSentMail);
                         OutApp.ActiveExplorer().CurrentFolder = InboxFolder;
@@ -343,7 +343,7 @@ namespace Explorer
                         Process.Start("Outlook.exe");
                         System.Threading.Thread.Sleep(1000);
                         Guid appGUID = new Guid("0006F03A-0000-0000-C000-000000000046");
-                        Microsoft.Office.Interop.Outlook.Application OutApp = (Microsoft.Office.Interop.Outlook.Application)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(appGUID));
+                        Microsoft.Office.Interop.Outlook.Application OutApp = new Microsoft.Office.Interop.Outlook.Application();
                         Microsoft.Office.Interop.Outlook._NameSpace NS = OutApp.Session;
                         Microsoft.Office.Interop.Outlook.MAPIFolder DeletedItemsFolder = NS.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderDeletedItems);
                         OutApp.ActiveExplorer().CurrentFolder = DeletedItemsFolder;
@@ -382,7 +382,7 @@ namespace Explorer
                     Process.Start("Outlook.exe");
                     System.Threading.Thread.Sleep(1000);
                     Guid appGUID = new Guid("0006F03A-0000-0000-C000-000000000046");
-                    Microsoft.Office.Interop.Outlook.Application OutApp = (Microsoft.Office.Interop.Outlook.Application)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(appGUID));
+                    Microsoft.Office.Interop.Outlook.Application OutApp = new Microsoft.Office.Interop.Outlook.Application();
                     Microsoft.Office.Interop.Outlook._NameSpace NS = OutApp.Session;
                     Microsoft.Office.Interop.Outlook.MAPIFolder CalendarFolder = NS.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderCalendar);
                     OutApp.ActiveExplorer().CurrentFolder = CalendarFolder;
@@ -420,7 +420,7 @@ namespace Explorer
                     Process.Start("Outlook.exe");
                     System.Threading.Thread.Sleep(1000);
                     Guid appGUID = new Guid("0006F03A-0000-0000-C000-000000000046");
-                    Microsoft.Office.Interop.Outlook.Application OutApp = (Microsoft.Office.Interop.Outlook.Application)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(appGUID));
+                    Microsoft.Office.Interop.Outlook.Application OutApp = new Microsoft.Office.Interop.Outlook.Application();
                     Microsoft.Office.Interop.Outlook._NameSpace NS = OutApp.Session;
                     Microsoft.Office.Interop.Outlook.MAPIFolder CalendarFolder = NS.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderTasks);
                     OutApp.ActiveExplorer().CurrentFolder = CalendarFolder;

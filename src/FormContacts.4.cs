@@ -200,7 +200,7 @@ namespace Explorer
 				var objNS = default(Outlook._NameSpace);
 				var ID = new Guid("0006F03A-0000-0000-C000-000000000046");
 				Outlook._Application OutlookApp;
-				OutlookApp = (Outlook.Application)(Activator.CreateInstance(Type.GetTypeFromCLSID(ID)));
+				OutlookApp = new Outlook.Application();
 				// Access to MAPI
 				objNS = OutlookApp.Session;
 				objFolder = objNS.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderInbox);

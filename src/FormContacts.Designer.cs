@@ -313,6 +313,7 @@ namespace Explorer {
 			// ImageList1
 			//
 			this.ImageList1.ImageStream = (System.Windows.Forms.ImageListStreamer)(resources.GetObject("ImageList1.ImageStream"));
+			if (this.ImageList1.Images.Count == 0) this.ImageList1.Images.AddStrip(new System.Drawing.Bitmap(16 * 21, 16)); // the icons are not in the repository: blank ones keep their places
 			this.ImageList1.TransparentColor = System.Drawing.Color.Transparent;
 			this.ImageList1.Images.SetKeyName(0, "Activity.ico");
 			this.ImageList1.Images.SetKeyName(1, "Menu.ico");

@@ -42,7 +42,7 @@ namespace Explorer
                     }
                     Guid rclsid = new Guid("0006F03A-0000-0000-C000-000000000046");
                     Type typeFromCLSID = Type.GetTypeFromCLSID(rclsid);
-                    Microsoft.Office.Interop.Outlook._Application myOApp = (Microsoft.Office.Interop.Outlook.Application) Activator.CreateInstance(typeFromCLSID);
+                    Microsoft.Office.Interop.Outlook._Application myOApp = new Microsoft.Office.Interop.Outlook.Application();
                     Microsoft.Office.Interop.Outlook._NameSpace myNameSpace = myOApp.Session;
                     Microsoft.Office.Interop.Outlook.MAPIFolder myFolder = myNameSpace.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderContacts);
                     myOApp.ActiveExplorer().CurrentFolder = myFolder;
@@ -120,6 +120,7 @@ namespace Explorer
             int num3 = this.ContactsBindingSource.Count;
             for (int i = 1; i <= num3; i++)
             {
+                this.Table18BindingSource.AddNew();
                 this.Number01TextBox.Text = this.User3TextBox.Text;
                 this.Date01TextBox.Text = this.User4TextBox.Text;
                 this.Text01TextBox.Text = this.CompanyTextBox.Text;
@@ -147,13 +148,12 @@ namespace Explorer
                 this.Text23TextBox.Text = this.GovernmentIDNumberTextBox.Text;
                 this.Mem01TextBox.Text = this.NotesTextBox.Text;
                 this.ContactsBindingSource.MoveNext();
-                this.Table18BindingSource.AddNew();
                 this.ProgressBar1.Value++;
             }
-            OleDbConnection connection = new OleDbConnection(@"Provider=Microsoft.Jet.OLEDB.4.0;Data Source = Tracker.mdb");
+            Mono.Data.Sqlite.SqliteConnection connection = new Mono.Data.Sqlite.SqliteConnection(My.MySettings.Default.TrackerConnectionString);
             connection.Open();
             string str = "DROP TABLE Contacts";
-            OleDbCommand command = connection.CreateCommand();
+            Mono.Data.Sqlite.SqliteCommand command = connection.CreateCommand();
             command.CommandText = str;
             command.ExecuteNonQuery();
             connection.Close();

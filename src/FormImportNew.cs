@@ -53,7 +53,7 @@ namespace Explorer
                 if (Process.GetProcessesByName("OutLook").Length < 1)
                     Process.Start("Outlook.exe");
                 var appType = new Guid("0006F03A-0000-0000-C000-000000000046");
-                Microsoft.Office.Interop.Outlook.Application app = (Microsoft.Office.Interop.Outlook.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(appType));
+                Microsoft.Office.Interop.Outlook.Application app = new Microsoft.Office.Interop.Outlook.Application();
                 Microsoft.Office.Interop.Outlook._NameSpace ns = app.Session;
                 Microsoft.Office.Interop.Outlook.MAPIFolder folder = ns.GetDefaultFolder(OlDefaultFolders.olFolderContacts);
                 app.ActiveExplorer().CurrentFolder = folder;
@@ -86,6 +86,7 @@ namespace Explorer
                 app = null;
                 ns = null;
                 folder = null;
+                ContactsTableAdapter.Fill(OutlookContactsDataSet.Contacts);
                 ModuleSystem.Arrow();
                 LabelInfo.Visible = true;
                 LabelInfo.Top = 49;
@@ -141,6 +142,7 @@ namespace Explorer
 
             for (int i = 1, loopTo = ContactsBindingSource.Count; i <= loopTo; i++)
             {
+                Table18BindingSource.AddNew();
 
                 Number01TextBox.Text = User3TextBox.Text;
                 Date01TextBox.Text = User4TextBox.Text;
@@ -170,7 +172,6 @@ namespace Explorer
                 Mem01TextBox.Text = NotesTextBox.Text;
 
                 ContactsBindingSource.MoveNext();
-                Table18BindingSource.AddNew();
 
                 ProgressBar1.Value += 1;
 

@@ -355,6 +355,22 @@ namespace Explorer
                 My.MyProject.Forms.FormAction.Show();
                 ModuleSystem.Arrow();
             }
+
+            if (e.KeyCode == Keys.Q)
+            {
+                ModuleSystem.Hourglass();
+                new FormImportExport().Show();
+                ModuleSystem.Arrow();
+            }
+
+            if (e.KeyCode == Keys.R)
+            {
+                ModuleSystem.Hourglass();
+                FormUser links = new FormUser();
+                links.Table01TableAdapter.Fill(links.UserDataSet.Table01);
+                links.Show();
+                ModuleSystem.Arrow();
+            }
         }
 
         private void FormOutlook_Load(object sender, EventArgs e)

@@ -83,7 +83,7 @@ namespace Explorer
 				try
 				{
 					ModuleSystem.Hourglass();
-					Microsoft.Office.Interop.Outlook.Application owApp = (Microsoft.Office.Interop.Outlook.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("0006F03A-0000-0000-C000-000000000046")));
+					Microsoft.Office.Interop.Outlook.Application owApp = new Microsoft.Office.Interop.Outlook.Application();
 					MailItem owMail = (MailItem)owApp.CreateItem(OlItemType.olMailItem);
 					{
 						MailItem withBlock = owMail;

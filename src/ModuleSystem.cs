@@ -24,11 +24,14 @@ namespace Explorer
 		// Mono's Validate() and EndEdit() do not pull control values into the row, and its AddNew()
 		// leaves the position on the old row: each binding of the form writes its control's value
 		// into the current row as soon as it changes and parses, and a BindingSource moves to a row
-		// as soon as it is added. Called once by each form that has bindings.
+		// as soon as it is added. Called once by each form that has bindings or grids.
 		private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<BindingSource, object> MovedOnAdd = new System.Runtime.CompilerServices.ConditionalWeakTable<BindingSource, object>();
 
 		public static void BindEdits(Control control)
 		{
+			// Mono's grid adds a row to its list as soon as its empty last row is current, even where nobody can type.
+			if (control is DataGridView && ((DataGridView)control).ReadOnly)
+				((DataGridView)control).AllowUserToAddRows = false;
 			foreach (Binding binding in control.DataBindings)
 			{
 				Binding b = binding;

@@ -101,7 +101,7 @@ namespace Microsoft.Office.Interop.Outlook
             }
         }
 
-        // The Contacts folder: the known columns of Contacts.txt and its rows (fields by column index, null where unknown).
+        // The Contacts folder: the rows of Contacts.txt; known[i] is the place in Columns of its column i (-1: not a column).
         static List<string[]> ReadContacts(out int[] known)
         {
             var rows = new List<string[]>();
@@ -126,10 +126,10 @@ namespace Microsoft.Office.Interop.Outlook
                 case Page.FileType: caption.Text = "Export to a File: create a file of type"; items = FileTypes; break;
                 case Page.FromFolder: caption.Text = "Export to a File: select folder to export from"; items = new[] { "Contacts" }; break;
                 case Page.FileName: caption.Text = "Export to a File: save exported file as"; items = new[] { fileName }; break;
-                case Page.Finish: caption.Text = "Export \"Contacts\" from folder Contacts to this file? (Yes / No)"; items = new[] { fileName }; break;
+                case Page.Finish: caption.Text = "Export \"Contacts\" from folder Contacts to this file? Yes: Alt+Y"; items = new[] { fileName }; break;
                 default:
                     caption.Text = explorer.Folder?.Name ?? "Inbox";
-                    var rows = explorer.Folder?.Kind == OlDefaultFolders.olFolderContacts ? ReadContacts(out var known) : new List<string[]>();
+                    var rows = explorer.Folder?.Kind == OlDefaultFolders.olFolderContacts ? ReadContacts(out _) : new List<string[]>();
                     items = rows.Select(r => string.Join("  ", r.Take(4))).ToArray();
                     break;
             }

@@ -80,7 +80,7 @@ namespace Microsoft.Office.Interop.Outlook
         {
             Console.WriteLine("Outlook (stand-in): " + kind + " " + what);
             foreach (var p in props)
-                Console.WriteLine("  " + p.Key + ": " + Convert.ToString(p.Value).Replace("\r\n", "\n").Replace("\n", "\n    "));
+                Console.WriteLine("  " + p.Key + ": " + Convert.ToString(p.Value).TrimEnd('\r', '\n').Replace("\r\n", "\n").Replace("\n", "\n    "));
         }
 
         public void Display(object Modal = null)
