@@ -16,6 +16,8 @@ namespace Explorer.My
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         internal static void Main(string[] Args)
         {
+            // Mono's X input method crashes on the Alt keys that SendKeys sends (the export wizard).
+            Environment.SetEnvironmentVariable("MONO_WINFORMS_XIM_STYLE", "disabled");
             System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(UseCompatibleTextRendering);
             MyProject.Application.Run(Args);
         }

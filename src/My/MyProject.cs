@@ -19,6 +19,27 @@ namespace Explorer.My
         public MyComputer() : base()
         {
         }
+
+        private readonly MyKeyboard m_Keyboard = new MyKeyboard();
+
+        public new MyKeyboard Keyboard
+        {
+            get { return m_Keyboard; }
+        }
+    }
+
+    // Mono's SendKeys refuses a single character in braces ("{f}"), which Windows reads as that character.
+    internal class MyKeyboard : Keyboard
+    {
+        public new void SendKeys(string keys)
+        {
+            SendKeys(keys, false);
+        }
+
+        public new void SendKeys(string keys, bool wait)
+        {
+            base.SendKeys(System.Text.RegularExpressions.Regex.Replace(keys, @"\{([A-Za-z0-9])\}", "$1"), wait);
+        }
     }
 
     [StandardModule()]

@@ -27,6 +27,7 @@ namespace Explorer.Tests
             foreach (string name in new[] { "User", "Tracker", "OutlookContacts" })
                 My.MySettings.Default[name + "ConnectionString"] = "Data Source=" + Path.Combine(Folder, name + ".mdb");
             Environment.SetEnvironmentVariable("WINDOWS_DRIVES", Folder);
+            Environment.SetEnvironmentVariable("MONO_WINFORMS_XIM_STYLE", "disabled");
         }
 
         public void Execute(string database, string sql, params object[] values)
