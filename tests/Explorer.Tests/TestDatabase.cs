@@ -74,7 +74,9 @@ namespace Explorer.Tests
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToArray())
                 {
-                    texts.Add(string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text)) + " " + box.Text);
+                    // Mono's message box draws its text itself: it is kept in a field, not in a control.
+                    object message = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(box);
+                    texts.Add(message + " " + string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text)) + " " + box.Text);
                     box.DialogResult = answer;
                 }
             };
