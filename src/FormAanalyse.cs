@@ -27,6 +27,7 @@ namespace Explorer
         {
             this.Load += FormAanalyse_Load;
             InitializeComponent();
+            ModuleSystem.BindEdits(this);
         }
 
         [DebuggerNonUserCode]

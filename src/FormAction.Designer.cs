@@ -118,7 +118,8 @@ namespace Explorer
             // 
             Table01DataGridView.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             Table01DataGridView.AutoGenerateColumns = false;
-            Table01DataGridView.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
+            Table01DataGridView.AllowUserToAddRows = false; // nothing saves the list; Mono's grid adds a row to it when its empty last row is current
+            // No AutoSizeColumnsMode.AllCells: Mono throws when it is set before the columns exist and sizes them to nothing otherwise.
             Table01DataGridView.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
             Table01DataGridView.BackgroundColor = SystemColors.ControlLight;
             Table01DataGridView.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableAlwaysIncludeHeaderText;

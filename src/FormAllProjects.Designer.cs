@@ -19,6 +19,7 @@ namespace Explorer
             Load += FormAllProjects_Load;
             __ENCAddToList(this);
             InitializeComponent();
+            ModuleSystem.BindEdits(this);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]

@@ -507,6 +507,9 @@ namespace Explorer
 			}
 			if (e.KeyCode == Keys.Return)
 			{
+				// Mono's autocomplete fills in the text but selects no item: select the company typed.
+				if (ComboBoxSelect.Focused && ComboBoxSelect.FindStringExact(ComboBoxSelect.Text) >= 0)
+					ComboBoxSelect.SelectedIndex = ComboBoxSelect.FindStringExact(ComboBoxSelect.Text);
 				DataGridView1.Focus();
 				E::MyProject.Computer.Keyboard.SendKeys("{DOWN 4}");
 				E::MyProject.Computer.Keyboard.SendKeys("{UP 4}");
@@ -683,10 +686,10 @@ namespace Explorer
 
 		private void RadioButtonAll_CheckedChanged(object sender, EventArgs e)
 		{
-			var f1 = new FormCallReports();
 			ModuleSystem.Hourglass();
 			if (RadioButtonAll.Checked)
 			{
+				var f1 = new FormCallReports(); // built only when checked: an unshown form left to the finalizer crashes Mono
 				f1.LabelQuery.Text = "All Call Reports";
 				f1.LabelFilterIndex.Text = "1";
 				f1.Show();
@@ -699,10 +702,10 @@ namespace Explorer
 
 		private void RadioButtonCompany_CheckedChanged(object sender, EventArgs e)
 		{
-			var f1 = new FormCallReports();
 			ModuleSystem.Hourglass();
 			if (RadioButtonCompany.Checked)
 			{
+				var f1 = new FormCallReports(); // built only when checked: an unshown form left to the finalizer crashes Mono
 				f1.LabelQuery.Text = TextBoxCompany.Text;
 				f1.TextBoxOriginalCompany.Text = TextBoxOriginalName.Text;
 				f1.LabelFilterIndex.Text = "2";

@@ -9,10 +9,10 @@ namespace Explorer
     {
         private void RadioButtonContact_CheckedChanged(object sender, EventArgs e)
         {
-            var formCallReports = new FormCallReports();
             ModuleSystem.Hourglass();
             if (RadioButtonContact.Checked)
             {
+                var formCallReports = new FormCallReports(); // built only when checked: an unshown form left to the finalizer crashes Mono
                 formCallReports.LabelQuery.Text = TextBoxFirstName.Text + " " + TextBoxLastName.Text;
                 formCallReports.TextBoxID.Text = TextBoxID.Text;
                 formCallReports.LabelFilterIndex.Text = "3";
@@ -26,10 +26,10 @@ namespace Explorer
 
         private void RadioButtonAllLetters_CheckedChanged(object sender, EventArgs e)
         {
-            var formLetters = new FormLetters();
             ModuleSystem.Hourglass();
             if (RadioButtonAllLetters.Checked)
             {
+                var formLetters = new FormLetters(); // built only when checked: an unshown form left to the finalizer crashes Mono
                 formLetters.LabelQuery.Text = "All Letters";
                 formLetters.LabelFilterIndex.Text = "1";
                 formLetters.Show();
@@ -42,10 +42,10 @@ namespace Explorer
 
         private void RadioButtonCompanyLetters_CheckedChanged(object sender, EventArgs e)
         {
-            var formLetters = new FormLetters();
             ModuleSystem.Hourglass();
             if (RadioButtonCompanyLetters.Checked)
             {
+                var formLetters = new FormLetters(); // built only when checked: an unshown form left to the finalizer crashes Mono
                 formLetters.LabelQuery.Text = TextBoxCompany.Text;
                 formLetters.LabelQuery.Text = TextBoxCompany.Text;
                 formLetters.TextBoxOriginalCompany.Text = TextBoxOriginalName.Text;
@@ -60,10 +60,10 @@ namespace Explorer
 
         private void RadioButtonContactLetters_CheckedChanged(object sender, EventArgs e)
         {
-            var formLetters = new FormLetters();
             ModuleSystem.Hourglass();
             if (RadioButtonContactLetters.Checked)
             {
+                var formLetters = new FormLetters(); // built only when checked: an unshown form left to the finalizer crashes Mono
                 formLetters.LabelQuery.Text = TextBoxFirstName.Text + " " + TextBoxLastName.Text;
                 formLetters.TextBoxID.Text = TextBoxID.Text;
                 formLetters.LabelFilterIndex.Text = "3";

@@ -146,6 +146,7 @@ namespace Explorer {
         public FormOverdue() : 
                 base() {
             this.Activated += new System.EventHandler(this.FormOverdue_Activated);
+            this.Shown += new System.EventHandler(this.FormOverdue_Activated); // Mono raises no Activated without a window manager
             this.Load += new System.EventHandler(this.FormOverdue_Load);
             __ENCAddToList(this);
             this.InitializeComponent();

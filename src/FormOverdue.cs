@@ -43,8 +43,12 @@ namespace Explorer
             }
         }
 
+        private bool calculated;
+
         private void FormOverdue_Activated(object sender, EventArgs e)
         {
+            if (calculated) return;
+            calculated = true;
             ModuleSystem.Hourglass();
             LabelCalculate.Visible = true;
             ProgressBar1.Visible = true;

@@ -204,13 +204,16 @@ namespace Explorer
             set
             {
                 EventHandler EventHandler = new EventHandler(this.ToolStripButtonArchive_Click);
+                EventHandler SaveHandler = new EventHandler(this.Table19BindingNavigatorSaveItem_Click); // store edits before the archive refills the list
                 if ((this._ToolStripButtonArchive != null))
                 {
+                    this._ToolStripButtonArchive.Click -= SaveHandler;
                     this._ToolStripButtonArchive.Click -= EventHandler;
                 }
                 this._ToolStripButtonArchive = value;
                 if ((this._ToolStripButtonArchive != null))
                 {
+                    this._ToolStripButtonArchive.Click += SaveHandler;
                     this._ToolStripButtonArchive.Click += EventHandler;
                 }
             }
@@ -229,17 +232,14 @@ namespace Explorer
             set
             {
                 EventHandler EventHandler = new EventHandler(this.CheckBoxArchive_CheckedChanged);
-                EventHandler SaveHandler = new EventHandler(this.Table19BindingNavigatorSaveItem_Click);
                 if ((this._CheckBoxArchive != null))
                 {
                     this._CheckBoxArchive.CheckedChanged -= EventHandler;
-                    this._CheckBoxArchive.CheckedChanged -= SaveHandler;
                 }
                 this._CheckBoxArchive = value;
                 if ((this._CheckBoxArchive != null))
                 {
                     this._CheckBoxArchive.CheckedChanged += EventHandler;
-                    this._CheckBoxArchive.CheckedChanged += SaveHandler;
                 }
             }
         }

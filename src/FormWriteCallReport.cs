@@ -998,7 +998,7 @@ namespace Explorer
                 callReports.LabelText04.Text = TextBoxUser1.Text;
                 callReports.LabelText06.Text = TextBoxMethod.Text;
                 callReports.LabelDate01.Text = TextBoxDate.Text;
-                callReports.LabelDate02.Text = TextBoxTime.Text;
+                callReports.LabelDate02.Text = TextBoxDateTime.Text;
                 callReports.RichTextBox1.Text = RichTextBox1.Text;
                 callReports.Mem02TextBox.Text = RichTextBoxAction.Text;
                 callReports.Text07TextBox.Text = TextBoxOriginalCompany.Text;
@@ -1035,9 +1035,7 @@ namespace Explorer
             objWord.Visible = true;
             objWord.Selection.WholeStory();
             objWord.Selection.Copy();
-            RichTextBox1.Text = "";
-            while (RichTextBox1.Text.Length == 0)
-                RichTextBox1.Paste();
+            RichTextBox1.Text = MyProject.Computer.Clipboard.GetText(); // Mono's SelectAll finds nothing after pasting text that ends in a line break
             RichTextBox1.Font = new System.Drawing.Font("Calibri", 9F);
             ((Microsoft.Office.Interop.Word._Application)objWord).Quit();
             objWord = null;

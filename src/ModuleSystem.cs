@@ -32,9 +32,22 @@ namespace Explorer
 			// Mono's grid adds a row to its list as soon as its empty last row is current, even where nobody can type.
 			if (control is DataGridView && ((DataGridView)control).ReadOnly)
 				((DataGridView)control).AllowUserToAddRows = false;
+			// When a Fill takes an emptied list to rows, Mono's grid takes its empty last row for the current one
+			// and adds a row there: while the list is empty the grid goes without that row, until the Fill is over.
+			if (control is DataGridView grid && grid.AllowUserToAddRows && grid.DataSource is BindingSource rows)
+				rows.ListChanged += (sender, e) =>
+				{
+					if (e.ListChangedType == System.ComponentModel.ListChangedType.Reset && rows.Count == 0 && grid.IsHandleCreated)
+					{
+						grid.AllowUserToAddRows = false;
+						grid.BeginInvoke(new MethodInvoker(() => grid.AllowUserToAddRows = true));
+					}
+				};
 			foreach (Binding binding in control.DataBindings)
 			{
 				Binding b = binding;
+				// Mono parses an emptied field into a date's or number's default, or fails (and then refuses to close the form): empty is no value.
+				b.Parse += (sender, e) => { if (e.Value is string && ((string)e.Value).Length == 0) e.Value = DBNull.Value; };
 				System.Reflection.EventInfo changed = control.GetType().GetEvent(b.PropertyName + "Changed");
 				if (changed != null)
 					changed.AddEventHandler(control, new EventHandler((sender, e) => WriteBinding(b)));
@@ -56,7 +69,8 @@ namespace Explorer
 
 		private static void WriteBinding(Binding binding)
 		{
-			DataRowView view = binding.BindingManagerBase?.Current as DataRowView;
+			// An empty list has no current row (Mono's Current throws then).
+			DataRowView view = binding.BindingManagerBase?.Count > 0 ? binding.BindingManagerBase.Current as DataRowView : null;
 			string column = binding.BindingMemberInfo.BindingField;
 			if (view == null || !view.Row.Table.Columns.Contains(column))
 				return;
