@@ -145,5 +145,19 @@ namespace Explorer.Tests
                 Rows("Tracker", "SELECT Text01, Text03, Text04, Text07, Text21, Number01, Mem01 FROM Table18 ORDER BY Autonumber"));
             Assert.Empty(Rows("Tracker", "SELECT name FROM sqlite_master WHERE name = 'Contacts'"));
         }
+
+        [Fact]
+        public void ImportOutlookContactsCopiesTheExportIntoNewRowsWithNoValueForEmptyFields()
+        {
+            Execute("OutlookContacts", "INSERT INTO Contacts (Company, FirstName, User3, User4) VALUES ('Acme', 'Ann', '4', '2024-03-01'), ('Globex', 'Bob', '', '')");
+            Execute("Tracker", "INSERT INTO Table18 (Text01) VALUES ('Existing')");
+            FormImportNew form = MyProject.Forms.FormImportNew;
+            form.Show();
+            form.ButtonImport.PerformClick();
+            Assert.Equal(new[] { "Existing|||", "Acme|Ann|4|2024-03-01", "Globex|Bob||" },
+                Rows("Tracker", "SELECT Text01, Text03, Number01, date(Date01) FROM Table18 ORDER BY Autonumber"));
+            form.Close();
+            Assert.True(form.IsDisposed);
+        }
     }
 }
