@@ -577,7 +577,6 @@ namespace Explorer
 			this.FormClosing += FormMasterTables_FormClosing;
 			__ENCAddToList(this);
 			this.InitializeComponent();
-			ModuleSystem.BindEdits(this);
 		}
 
 		private static List<WeakReference> __ENCList = new List<WeakReference>();
@@ -635,10 +634,14 @@ namespace Explorer
 
 		private void FormMasterTables_Load(object sender, EventArgs e)
 		{
+			// Mono's grid turns the first row filled in under its empty new row into a new row of its own: the grids show their new row after the fill.
+			DataGridView[] grids = { DataGridView14, DataGridView15, DataGridView16, DataGridView17 };
+			foreach (DataGridView grid in grids) grid.AllowUserToAddRows = false;
 			Table17TableAdapter.Fill(TrackerDataSet.Table17);
 			Table16TableAdapter.Fill(TrackerDataSet.Table16);
 			Table15TableAdapter.Fill(TrackerDataSet.Table15);
 			Table14TableAdapter.Fill(TrackerDataSet.Table14);
+			foreach (DataGridView grid in grids) grid.AllowUserToAddRows = true;
 			this.BackColor = Color.White;
 			KeyPreview = true;
 			MaximizeBox = false;
