@@ -53,6 +53,7 @@ namespace Explorer
         {
             DataColumn key = dataTable.Columns["Autonumber"];
             DataRow[] rows = dataTable.Select(null, null, DataViewRowState.Added | DataViewRowState.ModifiedCurrent | DataViewRowState.Deleted);
+            DataColumn[] columns = dataTable.Columns.Cast<DataColumn>().Where(c => c != key).ToArray();
             bool opened = Connection.State != ConnectionState.Open;
             if (opened)
                 Connection.Open();
@@ -65,7 +66,6 @@ namespace Explorer
                         Execute("DELETE FROM [" + _tableName + "] WHERE [Autonumber] = @p0", row[key, DataRowVersion.Original]);
                         continue;
                     }
-                    DataColumn[] columns = dataTable.Columns.Cast<DataColumn>().Where(c => c != key).ToArray();
                     object[] values = columns.Select(c => row[c]).ToArray();
                     if (row.RowState == DataRowState.Added)
                     {
