@@ -120,7 +120,7 @@ namespace Explorer
             TableAdapterManager.UpdateOrder = UserDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
 
             // Text10TextBox
-            Text10TextBox.DataBindings.Add(new Binding("Text", Table02BindingSource, "Text10", true));
+            Text10TextBox.DataBindings.Add(new Binding("Text", Table02BindingSource, "Text01", true));
             Text10TextBox.Enabled = false;
             Text10TextBox.Location = new Point(250, 210);
             Text10TextBox.Name = "Text10TextBox";

@@ -8,7 +8,7 @@ CREATE TABLE Table01 (
 );
 CREATE TABLE Table02 (
     Autonumber INTEGER PRIMARY KEY AUTOINCREMENT,
-    Text01 TEXT,  -- "YES" once the replica step is done (FormMaintenance)
+    Text01 TEXT,  -- "YES" once the set-up's replica step is done (FormMaintenance): start resident (FormOutlook)
     Text02 TEXT,  -- product key (FormStartUp)
     Text03 TEXT,  -- server path of Tracker.mdb (FormMaintenance)
     Text04 TEXT,  -- local replica path (FormMaintenance)
@@ -17,7 +17,8 @@ CREATE TABLE Table02 (
     Text07 TEXT,  -- sales worksheet name (FormSales)
     Text08 TEXT,  -- (FormContacts, hidden)
     Text09 TEXT,
-    Text10 TEXT   -- "YES": start resident (FormOutlook)
+    Text10 TEXT
 );
 INSERT INTO Table01 (Number01) VALUES (1);
-INSERT INTO Table02 (Text10) VALUES ('YES');
+-- Not set up: the first start runs registration and the replica wizard.
+INSERT INTO Table02 (Text01) VALUES (NULL);

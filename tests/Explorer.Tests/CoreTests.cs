@@ -45,12 +45,22 @@ namespace Explorer.Tests
         }
 
         [Fact]
-        public void ReplicaWizardRecordsThatNoReplicaIsWanted()
+        public void FirstStartRunsTheSetUpAndAfterTheReplicaWizardTheNextStartIsResident()
         {
+            FormOutlook first = new FormOutlook();
+            first.Show();
+            Assert.True(first.IsDisposed);
+            Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is FormStartUp);
             FormMaintenance form = OpenMaintenance();
             form.Text = "Create a Replica of the Database";
             form.CheckBoxReplica.Checked = true;
             Assert.Equal(new[] { "YES" }, Rows("User", "SELECT Text01 FROM Table02"));
+            MyProject.Forms.FormStartUp.Dispose();
+            FormOutlook next = new FormOutlook();
+            next.Show();
+            Assert.False(next.IsDisposed);
+            Assert.Equal(-5000, next.Top);
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is FormStartUp);
         }
 
         [Fact]
