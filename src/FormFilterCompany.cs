@@ -1869,7 +1869,7 @@ namespace Explorer
 			}
 		}
 
-		private static string EscapeFilterValue(string value)
+		internal static string EscapeFilterValue(string value)
 		{
 			if (string.IsNullOrEmpty(value))
 			{

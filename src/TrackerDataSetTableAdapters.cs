@@ -97,6 +97,7 @@ namespace Explorer.TrackerDataSetTableAdapters {
     [DesignerCategory("code")]
     public partial class Table13TableAdapter : TableAdapterBase {
         public Table13TableAdapter() : base("Table13", () => global::Explorer.My.MySettings.Default.TrackerConnectionString) { }
+        public int Fill(TrackerDataSet.Table13DataTable dataTable) => FillBy(dataTable, null);
         public int FillByCompany(TrackerDataSet.Table13DataTable dataTable, string company, string originalName) => FillBy(dataTable, "Text01 = @p0 OR (@p1 <> '' AND Text05 = @p1)", company, originalName);
         public int Update(TrackerDataSet dataSet) => UpdateTable(dataSet.Table13);
     }
@@ -142,6 +143,7 @@ namespace Explorer.TrackerDataSetTableAdapters {
     [DesignerCategory("code")]
     public partial class Table19TableAdapter : TableAdapterBase {
         public Table19TableAdapter() : base("Table19", () => global::Explorer.My.MySettings.Default.TrackerConnectionString) { }
+        public int Fill(TrackerDataSet.Table19DataTable dataTable) => FillBy(dataTable, null);
         public int Fill(TrackerDataSet.Table19DataTable dataTable, string originalName) => FillBy(dataTable, "Text05 = @p0 AND IFNULL(Text07, '') <> 'ARCHIVE' ORDER BY Date01", originalName);
         public int FillByArchive(TrackerDataSet.Table19DataTable dataTable, string originalName) => FillBy(dataTable, "Text05 = @p0 AND Text07 = 'ARCHIVE' ORDER BY Date01", originalName);
         public int Update(TrackerDataSet dataSet) => UpdateTable(dataSet.Table19);
