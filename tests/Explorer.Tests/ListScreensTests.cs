@@ -70,7 +70,7 @@ namespace Explorer.Tests
         }
 
         [Fact]
-        public void CallReportFilterMatchesCompanyContactMethodAndText()
+        public void CallReportFilterMatchesCompanyContactMethodAndTextAndShowsTheFilterScreenOnClose()
         {
             Execute("Tracker", "INSERT INTO Table01 (Text01, Text02, Text06, Mem01) VALUES ('Acme', 'Ann Lee', 'Visit', 'Method of Contact: Visit\nTalked about the 50% discount'), " +
                 "('Acme', 'Bob Ray', 'Phone', 'Asked for samples'), ('Globex', 'Ann Moss', 'Visit', NULL)");
