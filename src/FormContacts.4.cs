@@ -169,7 +169,7 @@ namespace Explorer
 		}
 		private void Close_Outlook()
 		{
-			var OOObjSh = Interaction.GetObject(@"winmgmts:", null);
+			var OOObjSh = new WbemScripting.SWbemServices();
 			var XX = NewLateBinding.LateGet(OOObjSh, null, "ExecQuery", new object[] { "Select * From Win32_Process " + "where Name = 'OUTLOOK.EXE'" }, null, null, null);
 			foreach (Object PR in (IEnumerable)XX)
 			{
@@ -180,7 +180,7 @@ namespace Explorer
 		private void TimerPhone_Tick(object sender, EventArgs e)
 		{
 			LabelPhone.Visible = false;
-			var OOObjSh = Interaction.GetObject(@"winmgmts:", null);
+			var OOObjSh = new WbemScripting.SWbemServices();
 			var XX = NewLateBinding.LateGet(OOObjSh, null, "ExecQuery", new object[] { "Select * From Win32_Process " + "where Name = 'DIALER.EXE'" }, null, null, null);
 			foreach (Object PR in (IEnumerable)XX)
 			{

@@ -1,4 +1,4 @@
-// Shared by the stand-ins for Microsoft Office's interop (Outlook, Word, Excel; not the real thing):
+// Shared by the stand-ins for Microsoft Office's interop (Outlook, Word, Excel) and for DAO (not the real things):
 // maps a Windows path to a local one. "C:\x\y" -> "$WINDOWS_DRIVES/C/x/y" (WINDOWS_DRIVES defaults to the home folder).
 using System;
 using System.IO;

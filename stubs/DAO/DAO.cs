@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Mono.Data.Sqlite;
+using StandIns;
 
 namespace DAO
 {
@@ -178,7 +179,8 @@ namespace DAO
 
         object Scalar(string sql, params object[] args) { using (var cmd = Command(sql, args)) return cmd.ExecuteScalar(); }
 
-        internal static string MapPath(string path) => Path.DirectorySeparatorChar == '/' ? path.Replace('\\', '/') : path;
+        // A Windows drive path (S:\Server\Tracker.mdb) maps as in the Office stand-ins (stubs/Common/WindowsPath.cs).
+        internal static string MapPath(string path) => Path.DirectorySeparatorChar == '/' ? WindowsPath.ToLocal(path) : path;
 
         // DAO errors reach callers as COM errors carrying the Jet error number.
         internal static Exception Error(int number, string message) =>

@@ -1,8 +1,8 @@
 // Stands in for Microsoft Excel's interop library (Microsoft.Office.Interop.Excel) here; not the real thing.
 // Only the members the program calls. A workbook holds one sheet of cell values. Workbooks.Open reads a
 // tab-separated text file and Save writes one; making Excel visible prints the active sheet (tab-separated) to
-// standard output. Paste takes the clipboard's text, PasteSpecial "HTML" its HTML table. Formatting and page
-// setup are stored, not drawn. Cell addresses are A1 style ("A1", "A2:A3", "A:E", "1:1").
+// standard output and shows it in a window (ExcelWindow.cs) that takes the keys of a search. Paste takes the
+// clipboard's text, PasteSpecial "HTML" its HTML table. Formatting and page setup are stored, not drawn. Cell addresses are A1 style ("A1", "A2:A3", "A:E", "1:1").
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -29,6 +29,7 @@ namespace Microsoft.Office.Interop.Excel
     public class Application : _Application
     {
         private bool visible;
+        private ExcelWindow window;
         internal int Count;
 
         public Application() { Workbooks = new Workbooks(this); }
@@ -59,9 +60,11 @@ namespace Microsoft.Office.Interop.Excel
             if (ActiveSheet == null) { Console.WriteLine("[Excel] shown, no workbook open"); return; }
             Console.WriteLine("[Excel] " + ActiveWorkbook.Name + " - " + ActiveSheet.Name + ":");
             Console.WriteLine(ActiveSheet.Text());
+            if (window == null || window.IsDisposed) window = new ExcelWindow(this);
+            window.ShowSheet();
         }
 
-        public void Quit() { Workbooks.Close(); visible = false; }
+        public void Quit() { Workbooks.Close(); visible = false; window?.Close(); }
     }
 
     public class Window

@@ -1,6 +1,7 @@
 // Stand-in for Microsoft Outlook's interop (Microsoft.Office.Interop.Outlook), not the real thing: the Explorer.
-// Display shows a small window in the program's own process. It takes the keys of Outlook's Import and Export
-// wizard that the program sends (File, Open, Import; "Export to a file"; "Microsoft Access"; folder; file name;
+// Display shows a small window in the program's own process. Ctrl+E opens its search box, and Ctrl+V pastes into it
+// and prints the search (folder and text). It takes the keys of Outlook's Import and Export wizard that the program
+// sends (File, Open, Import; "Export to a file"; "Microsoft Access"; folder; file name;
 // Yes) and then writes the Contacts folder into that file as the SQLite table Contacts. The Contacts folder is
 // the tab-separated file $WINDOWS_DRIVES/Outlook/Contacts.txt (first line: column names; one contact a line).
 using System;
@@ -26,8 +27,12 @@ namespace Microsoft.Office.Interop.Outlook
 
         public OlWindowState WindowState
         {
-            set => Window.WindowState = value == OlWindowState.olMaximized ? FormWindowState.Maximized
-                : value == OlWindowState.olMinimized ? FormWindowState.Minimized : FormWindowState.Normal;
+            set
+            {
+                Window.WindowState = value == OlWindowState.olMaximized ? FormWindowState.Maximized
+                    : value == OlWindowState.olMinimized ? FormWindowState.Minimized : FormWindowState.Normal;
+                if (value != OlWindowState.olMinimized && window.Visible) window.TakeFocus();   // restored, it comes to the front with the keys
+            }
         }
 
         public void Display()
@@ -71,7 +76,7 @@ namespace Microsoft.Office.Interop.Outlook
         readonly Label list = new Label { Dock = DockStyle.Fill };
         Page page;
         int action, fileType;
-        string fileName, note;
+        string fileName, note, search;
         bool alt;
         readonly Queue<bool> withAlt = new Queue<bool>();
 
@@ -183,7 +188,20 @@ namespace Microsoft.Office.Interop.Outlook
 
         void Character(char c)
         {
-            if (page == Page.FileMenu && char.ToLower(c) == 'o') Go(Page.OpenMenu);
+            if (page == Page.Folder && c == '\x05')   // Ctrl+E: the search box of the folder
+            {
+                search = "";
+                note = "Search: ";
+                Render();
+            }
+            else if (page == Page.Folder && c == '\x16' && search != null)   // Ctrl+V: paste into the search box
+            {
+                search += System.Windows.Forms.Clipboard.GetText();
+                note = "Search: " + search;
+                Render();
+                Console.WriteLine("Outlook (stand-in): search in " + (explorer.Folder?.Name ?? "Inbox") + " for \"" + search + "\"");
+            }
+            else if (page == Page.FileMenu && char.ToLower(c) == 'o') Go(Page.OpenMenu);
             else if (page == Page.OpenMenu && char.ToLower(c) == 'i')
             {
                 action = 3;

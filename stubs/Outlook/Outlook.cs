@@ -1,6 +1,7 @@
 // Stand-in for Microsoft Outlook's interop (Microsoft.Office.Interop.Outlook), not the real thing: the types and
 // members Outlook Explorer calls. Items hold what the program hands them; Display, Send and Save print the item
-// to standard output. Explorer.Display shows a small window (ExplorerWindow.cs) that runs the export wizard.
+// to standard output. Explorer.Display shows a small window (ExplorerWindow.cs) that runs the export wizard and
+// searches; a note's Display also shows a window (NoteWindow.cs) that prints the note again with what is pasted.
 using System;
 using System.Collections.Generic;
 
@@ -120,7 +121,19 @@ namespace Microsoft.Office.Interop.Outlook
 
     public class NoteItem : ItemBase
     {
+        string body;
+        NoteWindow window;
         public NoteItem() : base("Note") { }
-        public string Body { set => Set("Body", value); }
+        public string Body { set { body = value; window?.ShowBody(value); Set("Body", value); } }
+
+        // Also shows the note in a window (NoteWindow.cs): text pasted into it joins the body, and the note is printed with it.
+        public new void Display(object Modal = null)
+        {
+            base.Display(Modal);
+            window = new NoteWindow(this);
+            window.ShowBody(body);
+        }
+
+        internal void Pasted(string text) => Set("Body", body = text);
     }
 }

@@ -133,16 +133,6 @@ namespace Explorer.Tests
         }
 
         [Fact]
-        public void SearchesAndDialingStopAtTheCodesOwnMessage()
-        {
-            Execute("Tracker", Acme, "ann@acme.test");
-            FormContacts form = OpenCurrentContacts();
-            foreach (string node in new[] { "Inbox", "Sent Items", "Deleted Items", "Calendar Items", "Tasks" })
-                Assert.Contains("Cannot create ActiveX component.", Select(form, node).Single());
-            Assert.Contains("Tapi32", Answering(DialogResult.OK, form.ButtonPhone.PerformClick).Single());
-        }
-
-        [Fact]
         public void CopyPhoneAndPhoneLogForJdoe()
         {
             Execute("Tracker", "INSERT INTO Table18 (Text01, Text03, Text04, Text11) VALUES ('Acme', 'Ann', 'Archer', '555-1000')");

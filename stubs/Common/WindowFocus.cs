@@ -1,0 +1,32 @@
+// Shared by the stand-ins' windows (Outlook's note, Excel's workbook; not the real things): gives a window the keyboard
+// focus that Mono's SendKeys writes to. Without a window manager (Xvfb) nothing else gives it the X input focus.
+using System;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace StandIns
+{
+    internal static class WindowFocus
+    {
+        [DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr name);
+        [DllImport("libX11")] static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
+        [DllImport("libX11")] static extern int XCloseDisplay(IntPtr display);
+
+        internal static void Take(Form form)
+        {
+            form.Show();
+            form.Activate();
+            if (Environment.OSVersion.Platform != PlatformID.Unix) return;
+            for (int i = 0; i < 5; i++) Application.DoEvents();
+            IntPtr display = XOpenDisplay(IntPtr.Zero);
+            if (display == IntPtr.Zero) return;
+            XSetInputFocus(display, form.Handle, 2, IntPtr.Zero);
+            XCloseDisplay(display);
+            for (int i = 0; i < 40 && Form.ActiveForm != form; i++)
+            {
+                System.Threading.Thread.Sleep(25);
+                Application.DoEvents();
+            }
+        }
+    }
+}
