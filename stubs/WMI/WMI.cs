@@ -1,10 +1,12 @@
 // Stand-in for the WMI scripting service (what GetObject("winmgmts:") gives on Windows), not the real thing: the
 // members Outlook Explorer calls, late bound. ExecQuery("Select * From Win32_Process where Name = 'X.EXE'") lists
-// the running processes of that name; Terminate ends one. A program that Mono runs goes by its assembly's name
-// ("Outlook" for mono Outlook.exe), so a name matches with or without ".exe", in any case.
+// the running processes of that name (in any case); Terminate ends one. A process is named by its program's file,
+// as on Windows: for a program that Mono runs ("mono Outlook.exe") that is the assembly's file, Outlook.exe.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 
@@ -20,13 +22,22 @@ namespace WbemScripting
             var found = new List<SWbemObject>();
             foreach (var process in Process.GetProcesses())
             {
-                string processName;
-                try { processName = process.ProcessName; }
-                catch (InvalidOperationException) { continue; } // ended meanwhile
-                if (string.Equals(processName, name, StringComparison.OrdinalIgnoreCase) || string.Equals(processName + ".exe", name, StringComparison.OrdinalIgnoreCase))
-                    found.Add(new SWbemObject(process));
+                try
+                {
+                    if (string.Equals(NameOf(process), name, StringComparison.OrdinalIgnoreCase)) found.Add(new SWbemObject(process));
+                }
+                catch (Exception e) when (e is InvalidOperationException || e is IOException || e is UnauthorizedAccessException) { } // ended meanwhile
             }
             return found;
+        }
+
+        static string NameOf(Process process)
+        {
+            string cmdline = "/proc/" + process.Id + "/cmdline";
+            var args = File.Exists(cmdline) ? File.ReadAllText(cmdline).Split('\0') : new string[0];
+            string assembly = args.Length > 1 && Path.GetFileName(args[0]).StartsWith("mono", StringComparison.Ordinal)
+                ? args.Skip(1).FirstOrDefault(a => a.EndsWith(".exe", StringComparison.OrdinalIgnoreCase)) : null;
+            return assembly != null ? Path.GetFileName(assembly) : process.ProcessName + ".exe";
         }
     }
 
