@@ -2,11 +2,13 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
+using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace Explorer
 {
-    // Opened by "Write Letter" in FormContacts, which fills the eight text boxes.
+    // Opened by "Write Letter" in FormContacts, which fills the eight text boxes. Save adds the letter
+    // (address block and text) to Tracker's Table02, which FormLetters lists and prints.
     [DesignerGenerated()]
     public class FormWriteLetter : Form
     {
@@ -53,6 +55,12 @@ namespace Explorer
             TextBoxID = new TextBox();
             LabelDate = new Label();
             TextBoxDate = new TextBox();
+            LabelLetter = new Label();
+            RichTextBox1 = new RichTextBox();
+            ButtonSave = new Button();
+            TrackerDataSet = new TrackerDataSet();
+            Table02TableAdapter = new TrackerDataSetTableAdapters.Table02TableAdapter();
+            ((System.ComponentModel.ISupportInitialize)TrackerDataSet).BeginInit();
             SuspendLayout();
             // 
             // LabelCompany
@@ -183,11 +191,46 @@ namespace Explorer
             TextBoxDate.Size = new Size(260, 20);
             TextBoxDate.TabIndex = 15;
             // 
+            // LabelLetter
+            // 
+            LabelLetter.AutoSize = true;
+            LabelLetter.Location = new Point(12, 223);
+            LabelLetter.Name = "LabelLetter";
+            LabelLetter.Size = new Size(90, 13);
+            LabelLetter.TabIndex = 16;
+            LabelLetter.Text = "Letter";
+            // 
+            // RichTextBox1
+            // 
+            RichTextBox1.Location = new Point(110, 220);
+            RichTextBox1.Name = "RichTextBox1";
+            RichTextBox1.Size = new Size(260, 200);
+            RichTextBox1.TabIndex = 17;
+            RichTextBox1.Text = "";
+            // 
+            // ButtonSave
+            // 
+            ButtonSave.Location = new Point(295, 428);
+            ButtonSave.Name = "ButtonSave";
+            ButtonSave.Size = new Size(75, 23);
+            ButtonSave.TabIndex = 18;
+            ButtonSave.Text = "&Save";
+            ButtonSave.UseVisualStyleBackColor = true;
+            // 
+            // TrackerDataSet
+            // 
+            TrackerDataSet.DataSetName = "TrackerDataSet";
+            TrackerDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // Table02TableAdapter
+            // 
+            Table02TableAdapter.ClearBeforeFill = true;
+            // 
             // FormWriteLetter
             // 
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
-            ClientSize = new Size(384, 226);
+            ClientSize = new Size(384, 463);
             Controls.Add(LabelCompany);
             Controls.Add(TextBoxCompany);
             Controls.Add(LabelSubject);
@@ -204,10 +247,14 @@ namespace Explorer
             Controls.Add(TextBoxID);
             Controls.Add(LabelDate);
             Controls.Add(TextBoxDate);
+            Controls.Add(LabelLetter);
+            Controls.Add(RichTextBox1);
+            Controls.Add(ButtonSave);
             Font = new Font("Microsoft Sans Serif", 8.25F);
             Name = "FormWriteLetter";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Write Letter";
+            ((System.ComponentModel.ISupportInitialize)TrackerDataSet).EndInit();
             ResumeLayout(false);
             PerformLayout();
         }
@@ -228,5 +275,58 @@ namespace Explorer
         internal TextBox TextBoxID;
         internal Label LabelDate;
         internal TextBox TextBoxDate;
+        internal Label LabelLetter;
+        internal RichTextBox RichTextBox1;
+        internal TrackerDataSet TrackerDataSet;
+        internal TrackerDataSetTableAdapters.Table02TableAdapter Table02TableAdapter;
+
+        private Button _ButtonSave;
+
+        internal virtual Button ButtonSave
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return _ButtonSave;
+            }
+
+            [DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler eventHandler = ButtonSave_Click;
+                if (_ButtonSave != null)
+                    _ButtonSave.Click -= eventHandler;
+                _ButtonSave = value;
+                if (_ButtonSave != null)
+                    _ButtonSave.Click += eventHandler;
+            }
+        }
+
+        private void ButtonSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ModuleSystem.Hourglass();
+                System.Data.DataRow letter = TrackerDataSet.Table02.NewRow();
+                letter["Date01"] = Conversions.ToDate(TextBoxDate.Text);
+                letter["Text01"] = TextBoxCompany.Text;
+                letter["Text02"] = TextBoxSubject.Text;
+                letter["Text07"] = TextBoxOriginalCompany.Text;
+                letter["Text08"] = TextBoxID.Text;
+                letter["Mem01"] = TextBoxSubject.Text + "\r\n" + TextBoxCompany.Text + "\r\n" + TextBoxBusinessStreetAddress.Text + "\r\n" + TextBoxBusinessCity.Text + " " + TextBoxBusinessZip.Text + "\r\n\r\n" + RichTextBox1.Text;
+                TrackerDataSet.Table02.Rows.Add(letter);
+                Table02TableAdapter.Update(TrackerDataSet);
+                ModuleSystem.Arrow();
+                Close();
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                ModuleSystem.Arrow();
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, null);
+                ProjectData.ClearProjectError();
+            }
+        }
     }
 }

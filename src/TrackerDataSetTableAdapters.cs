@@ -136,6 +136,7 @@ namespace Explorer.TrackerDataSetTableAdapters {
         public int FillByCurrent(TrackerDataSet.Table18DataTable dataTable) => FillBy(dataTable, "IFNULL(Mem02, '') <> 'ARCHIVE' ORDER BY Text01");
         public int FillByArchive(TrackerDataSet.Table18DataTable dataTable) => FillBy(dataTable, "Mem02 = 'ARCHIVE' ORDER BY Text01");
         public int FillByCompany(TrackerDataSet.Table18DataTable dataTable) => FillBy(dataTable, "IFNULL(Mem02, '') <> 'ARCHIVE' ORDER BY Text01");
+        public int FillByCompany(TrackerDataSet.Table18DataTable dataTable, string company) => FillBy(dataTable, "Text01 = @p0 ORDER BY Text04", company);
         public int Update(TrackerDataSet dataSet) => UpdateTable(dataSet.Table18);
     }
     
