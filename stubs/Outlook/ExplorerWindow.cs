@@ -91,7 +91,7 @@ namespace Microsoft.Office.Interop.Outlook
             base.OnFormClosed(e);
         }
 
-        static string ContactsFile
+        internal static string ContactsFile
         {
             get
             {

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Office.Interop.Outlook
 {
-    public enum OlItemType { olMailItem = 0, olAppointmentItem = 1, olTaskItem = 3, olNoteItem = 5 }
+    public enum OlItemType { olMailItem = 0, olAppointmentItem = 1, olContactItem = 2, olTaskItem = 3, olNoteItem = 5 }
 
     public enum OlDefaultFolders
     {
@@ -32,6 +32,7 @@ namespace Microsoft.Office.Interop.Outlook
                 case OlItemType.olMailItem: return new MailItem();
                 case OlItemType.olAppointmentItem: return new AppointmentItem();
                 case OlItemType.olTaskItem: return new TaskItem();
+                case OlItemType.olContactItem: return new ContactItem();
                 default: return new NoteItem();
             }
         }

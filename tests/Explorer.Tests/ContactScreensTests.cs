@@ -76,5 +76,23 @@ namespace Explorer.Tests
             Assert.True(contacts.Visible);
             Assert.Equal(3, contacts.TrackerDataSet.Table18.Rows.Count);
         }
+
+        [Fact]
+        public void KeyMExportsTheCurrentContactsToOutlooksContactsFolder()
+        {
+            Execute("Tracker", Acme);
+            Execute("Tracker", "INSERT INTO Table18 (Text01, Text03, Mem02) VALUES ('Oldco', 'Old', 'ARCHIVE')");
+            string folder = Path.Combine(Folder, "Outlook", "Contacts.txt");
+            Directory.CreateDirectory(Path.GetDirectoryName(folder));
+            File.WriteAllText(folder, "FirstName\tLastName\nZoe\tZed\n");
+            typeof(FormOutlook).GetMethod("FormOutlook_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new FormOutlook(), new object[] { null, new KeyEventArgs(Keys.M) });
+            Answering(DialogResult.OK, MyProject.Forms.FormExport.ButtonExport.PerformClick);
+            string[] lines = File.ReadAllLines(folder);
+            Assert.Equal(3, lines.Length);
+            Assert.Equal("Zoe\tZed", lines[1]);
+            string[] columns = lines[0].Split('\t');
+            Func<string, string> added = column => lines[2].Split('\t')[Array.IndexOf(columns, column)];
+            Assert.Equal("Ann|Archer|Acme|1 Main St|Springfield|12345|555-1000|555-2000|Key", string.Join("|", new[] { "FirstName", "LastName", "Company", "BusinessStreet", "BusinessCity", "BusinessPostalCode", "BusinessPhone", "MobilePhone", "Categories" }.Select(added)));
+        }
     }
 }
