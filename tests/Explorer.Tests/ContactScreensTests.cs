@@ -74,7 +74,7 @@ namespace Explorer.Tests
             edit.Close();
             Assert.Equal(new[] { "Ann|", "Gus|", "Bob|555-3000" }, Rows("Tracker", "SELECT Text03, IFNULL(Text11, '') FROM Table18 ORDER BY Autonumber"));
             Assert.True(contacts.Visible);
-            Assert.Equal(3, contacts.TrackerDataSet.Table18.Rows.Count);
+            Assert.Equal("555-3000", contacts.TrackerDataSet.Table18.Select("Text03 = 'Bob'").Single()["Text11"]);
         }
 
         [Fact]
