@@ -96,7 +96,7 @@ namespace Microsoft.Office.Interop.Outlook
             base.OnFormClosed(e);
         }
 
-        static string ContactsFile
+        internal static string ContactsFile
         {
             get
             {
