@@ -1215,7 +1215,7 @@ namespace Explorer
                 ModuleSystem.Hourglass();
                 Table18DataGridView.SelectAll();
                 Clipboard.Clear();
-                Clipboard.SetDataObject(Table18DataGridView.GetClipboardContent());
+                Clipboard.SetDataObject(ModuleSystem.ClipboardContent(Table18DataGridView));
 
                 // Open WorkSheet
                 Excel.Application excelApp = new Excel.Application();

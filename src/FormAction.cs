@@ -38,7 +38,7 @@ namespace Explorer
                 // Copy the DataGridView contents to Windows Clipboard.
                 My.MyProject.Computer.Clipboard.Clear();
                 Table01DataGridView.SelectAll();
-                My.MyProject.Computer.Clipboard.SetDataObject(Table01DataGridView.GetClipboardContent());
+                My.MyProject.Computer.Clipboard.SetDataObject(ModuleSystem.ClipboardContent(Table01DataGridView));
 
                 // Create a new Word document.
                 objWord = Interaction.CreateObject("Word.Application");
@@ -78,7 +78,7 @@ namespace Explorer
                 // Copy the DataGridView to clipboard.
                 My.MyProject.Computer.Clipboard.Clear();
                 Table01DataGridView.SelectAll();
-                My.MyProject.Computer.Clipboard.SetDataObject(Table01DataGridView.GetClipboardContent());
+                My.MyProject.Computer.Clipboard.SetDataObject(ModuleSystem.ClipboardContent(Table01DataGridView));
 
                 ModuleSystem.Hourglass();
 

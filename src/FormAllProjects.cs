@@ -12,7 +12,7 @@ public partial class FormAllProjects
             Query02TableAdapter.Fill(TrackerDataSet.Query02);
             My.MyProject.Computer.Clipboard.Clear();
             DataGridView1.SelectAll();
-            My.MyProject.Computer.Clipboard.SetDataObject(DataGridView1.GetClipboardContent());
+            My.MyProject.Computer.Clipboard.SetDataObject(ModuleSystem.ClipboardContent(DataGridView1));
             objExcel = new Microsoft.Office.Interop.Excel.Application();
             objExcel.Workbooks.Add();
 

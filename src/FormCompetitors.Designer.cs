@@ -1148,7 +1148,7 @@ namespace Explorer
                 ModuleSystem.Hourglass();
                 My.MyProject.Computer.Clipboard.Clear();
                 Table06DataGridView.SelectAll();
-                My.MyProject.Computer.Clipboard.SetDataObject(Table06DataGridView.GetClipboardContent());
+                My.MyProject.Computer.Clipboard.SetDataObject(ModuleSystem.ClipboardContent(Table06DataGridView));
 
                 // CREATE A NEW WORD APPLICATION
                 //

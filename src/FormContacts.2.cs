@@ -511,8 +511,9 @@ namespace Explorer
 				if (ComboBoxSelect.Focused && ComboBoxSelect.FindStringExact(ComboBoxSelect.Text) >= 0)
 					ComboBoxSelect.SelectedIndex = ComboBoxSelect.FindStringExact(ComboBoxSelect.Text);
 				DataGridView1.Focus();
-				E::MyProject.Computer.Keyboard.SendKeys("{DOWN 4}");
-				E::MyProject.Computer.Keyboard.SendKeys("{UP 4}");
+				string rows = Convert.ToString(Math.Max(0, Math.Min(4, Table18BindingSource.Count - 1 - Table18BindingSource.Position)));
+				E::MyProject.Computer.Keyboard.SendKeys("{DOWN " + rows + "}");
+				E::MyProject.Computer.Keyboard.SendKeys("{UP " + rows + "}");
 			}
 		}
 

@@ -1975,7 +1975,7 @@ namespace Explorer
 				ModuleSystem.Hourglass();
 				MyProject.Computer.Clipboard.Clear();
 				DataGridView1.SelectAll();
-				MyProject.Computer.Clipboard.SetDataObject(DataGridView1.GetClipboardContent());
+				MyProject.Computer.Clipboard.SetDataObject(ModuleSystem.ClipboardContent(DataGridView1));
 				objword = Interaction.CreateObject("Word.Application", "");
 				NewLateBinding.LateCall(NewLateBinding.LateGet(objword, null, "Documents", new object[0], null, null, null), null, "Add", new object[0], null, null, null, true);
 				NewLateBinding.LateCall(NewLateBinding.LateGet(objword, null, "Selection", new object[0], null, null, null), null, "TypeText", new object[1]
@@ -2030,7 +2030,7 @@ namespace Explorer
 				ModuleSystem.Hourglass();
 				MyProject.Computer.Clipboard.Clear();
 				DataGridView1.SelectAll();
-				MyProject.Computer.Clipboard.SetDataObject(DataGridView1.GetClipboardContent());
+				MyProject.Computer.Clipboard.SetDataObject(ModuleSystem.ClipboardContent(DataGridView1));
 				DataGridView1.ClearSelection();
 				Hide();
 				objExcel = new Microsoft.Office.Interop.Excel.Application();

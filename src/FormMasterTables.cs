@@ -577,6 +577,7 @@ namespace Explorer
 			this.FormClosing += FormMasterTables_FormClosing;
 			__ENCAddToList(this);
 			this.InitializeComponent();
+			ModuleSystem.BindEdits(this);
 		}
 
 		private static List<WeakReference> __ENCList = new List<WeakReference>();

@@ -16,7 +16,7 @@ namespace Explorer
                 My.MyProject.Computer.Clipboard.Clear();
                 DataGridView1.RowHeadersVisible = false;
                 DataGridView1.SelectAll();
-                My.MyProject.Computer.Clipboard.SetDataObject(DataGridView1.GetClipboardContent());
+                My.MyProject.Computer.Clipboard.SetDataObject(ModuleSystem.ClipboardContent(DataGridView1));
                 var obj2 = new Microsoft.Office.Interop.Excel.Application();
                 obj2.Workbooks.Add();
                 obj2.ActiveSheet.Paste();

@@ -1559,7 +1559,7 @@ namespace Explorer
 				ModuleSystem.Hourglass();
 				My.MyProject.Computer.Clipboard.Clear();
 				DataGridView1.SelectAll();
-				My.MyProject.Computer.Clipboard.SetDataObject(DataGridView1.GetClipboardContent());
+				My.MyProject.Computer.Clipboard.SetDataObject(ModuleSystem.ClipboardContent(DataGridView1));
 
 				objWord = Interaction.CreateObject("Word.Application", "");
 				NewLateBinding.LateCall(NewLateBinding.LateGet(objWord, null, "Documents", new object[0], null, null, null), null, "Add", new object[0], null, null, null, true);

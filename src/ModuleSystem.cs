@@ -5,6 +5,7 @@ using DAO;
 using System.Data.SqlClient;
 using System;
 using System.Data;
+using System.Linq;
 #pragma warning disable 1574,1584,1591
 namespace Explorer
 {
@@ -35,6 +36,7 @@ namespace Explorer
 			// When a Fill takes an emptied list to rows, Mono's grid takes its empty last row for the current one
 			// and adds a row there: while the list is empty the grid goes without that row, until the Fill is over.
 			if (control is DataGridView grid && grid.AllowUserToAddRows && grid.DataSource is BindingSource rows)
+			{
 				rows.ListChanged += (sender, e) =>
 				{
 					if (e.ListChangedType == System.ComponentModel.ListChangedType.Reset && rows.Count == 0 && grid.IsHandleCreated)
@@ -43,6 +45,49 @@ namespace Explorer
 						grid.BeginInvoke(new MethodInvoker(() => grid.AllowUserToAddRows = true));
 					}
 				};
+				// Mono's grid takes its empty last row away before it adds a row to the list there, and the list's position then
+				// lands on a last row that it takes for the empty one, adding a second row: the empty row is back before the position moves.
+				rows.CurrentChanged += (sender, e) =>
+				{
+					if (grid.AllowUserToAddRows && grid.Rows.Count == rows.Count && rows.Count > 0)
+					{
+						grid.AllowUserToAddRows = false;
+						grid.AllowUserToAddRows = true;
+					}
+				};
+				// Mono's grid leaves a row typed into its empty last row pending, to be cancelled when the next one is added, and
+				// stores it empty where nothing was typed: as the row is left, or its form closes, it is stored if something was typed
+				// into it (its list tells the grid nothing new: Mono's grid would show it twice) and dropped if not.
+				Action<object> leave = row =>
+				{
+					if (row is DataRowView view && view.IsNew && row == rows.Current)
+					{
+						if (view.Row.Table.Columns.Cast<DataColumn>().All(c => c.AutoIncrement || view.Row.IsNull(c)))
+							rows.CancelEdit();
+						else
+						{
+							rows.RaiseListChangedEvents = false;
+							rows.EndEdit();
+							rows.RaiseListChangedEvents = true;
+						}
+					}
+				};
+				grid.RowLeave += (sender, e) => leave(grid.Rows[e.RowIndex].DataBoundItem);
+				grid.FindForm().Closing += (sender, e) => leave(rows.Current);
+			}
+			// Mono checks a radio button as soon as a click gives it the focus while none of its group is checked, and the click
+			// then checks it again: a click checks it once, as on .NET (a radio button entered by the keys is still checked).
+			if (control is RadioButton radio && radio.AutoCheck)
+			{
+				radio.MouseEnter += (sender, e) => radio.AutoCheck = false;
+				radio.MouseDown += (sender, e) => radio.AutoCheck = true;
+				radio.MouseLeave += (sender, e) => radio.AutoCheck = true;
+			}
+			// Mono's ToolStripTextBox raises no Click: a click into its box raises it.
+			if (control is ToolStrip strip)
+				foreach (ToolStripItem item in strip.Items)
+					if (item is ToolStripTextBox box)
+						box.TextBox.MouseUp += (sender, e) => box.PerformClick();
 			foreach (Binding binding in control.DataBindings)
 			{
 				Binding b = binding;
@@ -65,6 +110,23 @@ namespace Explorer
 			}
 			foreach (Control child in control.Controls)
 				BindEdits(child);
+		}
+
+		// Mono's DataGridView.GetClipboardContent copies hidden columns, and the row header cells where they are hidden: the copy
+		// holds the visible cells of the selection, as tab-separated text and as an HTML table.
+		public static DataObject ClipboardContent(DataGridView grid)
+		{
+			System.Collections.Generic.List<string[]> table = new System.Collections.Generic.List<string[]>();
+			DataGridViewColumn[] columns = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && grid.SelectedCells.Cast<DataGridViewCell>().Any(cell => cell.ColumnIndex == c.Index)).OrderBy(c => c.DisplayIndex).ToArray();
+			if (grid.ClipboardCopyMode != DataGridViewClipboardCopyMode.EnableWithoutHeaderText)
+				table.Add(new[] { "" }.Where(h => grid.RowHeadersVisible).Concat(columns.Select(c => c.HeaderText)).ToArray());
+			foreach (DataGridViewRow row in grid.Rows)
+				if (row.Visible && !row.IsNewRow && columns.Any(c => row.Cells[c.Index].Selected))
+					table.Add(new[] { "" }.Where(h => grid.RowHeadersVisible).Concat(columns.Select(c => Convert.ToString(row.Cells[c.Index].FormattedValue))).ToArray());
+			DataObject content = new DataObject();
+			content.SetText(string.Join("\r\n", table.Select(r => string.Join("\t", r))));
+			content.SetText("<TABLE>" + string.Concat(table.Select(r => "<TR>" + string.Concat(r.Select(v => "<TD>" + System.Net.WebUtility.HtmlEncode(v) + "</TD>")) + "</TR>")) + "</TABLE>", TextDataFormat.Html);
+			return content;
 		}
 
 		private static void WriteBinding(Binding binding)
