@@ -28,7 +28,9 @@ namespace Explorer.My
         }
     }
 
-    // Mono's SendKeys refuses a single character in braces ("{f}"), which Windows reads as that character.
+    // Mono's SendKeys refuses a single character in braces ("{f}"), which Windows reads as that character. It also puts the
+    // keys ahead of the messages that a form just shown and filled still has pending, which then undo the text typed (Go to
+    // Company on the company filter): those messages are handled first, as on Windows.
     internal class MyKeyboard : Keyboard
     {
         public new void SendKeys(string keys)
@@ -38,6 +40,7 @@ namespace Explorer.My
 
         public new void SendKeys(string keys, bool wait)
         {
+            Application.DoEvents();
             base.SendKeys(System.Text.RegularExpressions.Regex.Replace(keys, @"\{([A-Za-z0-9])\}", "$1"), wait);
         }
     }
