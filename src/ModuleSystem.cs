@@ -73,6 +73,16 @@ namespace Explorer
 					}
 				};
 				grid.RowLeave += (sender, e) => leave(grid.Rows[e.RowIndex].DataBoundItem);
+				// Mono's grid adds a row to the list as its empty last row is entered, and Down there moves past it onto a new empty row,
+				// taking the first away under the move (the program ends): Down on a row that nothing was typed into stays on it, as on .NET.
+				grid.KeyDown += (sender, e) =>
+				{
+					if (e.KeyCode == Keys.Down && grid.CurrentRow?.DataBoundItem is DataRowView view && view.IsNew && view.Row.Table.Columns.Cast<DataColumn>().All(c => c.AutoIncrement || view.Row.IsNull(c)))
+					{
+						grid.AllowUserToAddRows = false;
+						grid.BeginInvoke(new MethodInvoker(() => grid.AllowUserToAddRows = true));
+					}
+				};
 				grid.FindForm().Closing += (sender, e) => leave(rows.Current);
 			}
 			// Mono checks a radio button as soon as a click gives it the focus while none of its group is checked, and the click

@@ -69,5 +69,24 @@ namespace Explorer.Tests
             form.Close();
             Assert.Equal(new[] { "Denmark", "Norway", "Sweden" }, Rows("Tracker", "SELECT Text01 FROM Table14 ORDER BY Autonumber"));
         }
+
+        [Fact]
+        public void DownPastTheEmptyLastRowOfAMasterTableStaysThere()
+        {
+            Execute("Tracker", "INSERT INTO Table14 (Text01) VALUES ('Denmark'), ('Norway')");
+            Key(Keys.C);
+            FormMasterTables form = MyProject.Forms.FormMasterTables;
+            form.ButtonRegion.PerformClick();
+            DataGridView grid = form.DataGridView14;
+            grid.Focus();
+            for (int i = 0; i < 4; i++)
+                Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Down));
+            Assert.Equal(2, grid.CurrentCell.RowIndex);
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "Sweden";
+            Call(grid, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Return));
+            form.Close();
+            Assert.Equal(new[] { "Denmark", "Norway", "Sweden" }, Rows("Tracker", "SELECT Text01 FROM Table14 ORDER BY Autonumber"));
+        }
     }
 }
