@@ -56,7 +56,8 @@ namespace Explorer
 					}
 				};
 				// Mono's grid leaves a row typed into its empty last row pending, to be cancelled when the next one is added, and
-				// stores it empty where nothing was typed: as the row is left, or its form closes, it is stored if something was typed
+				// stores it empty where nothing was typed: as the row is left (also when the grid is left with nothing being typed: another
+				// control of the list would store it by moving the position), or its form closes, it is stored if something was typed
 				// into it (its list tells the grid nothing new: Mono's grid would show it twice) and dropped if not.
 				Action<object> leave = row =>
 				{
@@ -73,6 +74,7 @@ namespace Explorer
 					}
 				};
 				grid.RowLeave += (sender, e) => leave(grid.Rows[e.RowIndex].DataBoundItem);
+				grid.Leave += (sender, e) => { if (!grid.IsCurrentCellDirty && rows.Current is DataRowView view && view.IsNew) grid.CurrentCell = null; };
 				grid.FindForm().Closing += (sender, e) => leave(rows.Current);
 			}
 			// Mono checks a radio button as soon as a click gives it the focus while none of its group is checked, and the click

@@ -92,5 +92,26 @@ namespace Explorer.Tests
             form.Close();
             Assert.True(filter.Visible);
         }
+
+        [Fact]
+        public void AProductPickedWhileTheProductGridsEmptyRowIsPendingStoresNoBlankProduct()
+        {
+            Execute("Tracker", "INSERT INTO Table18 (Text01) VALUES ('Acme')");
+            Execute("Tracker", "INSERT INTO Table12 (Text01) VALUES ('Widget')");
+            FormContacts contacts = MyProject.Forms.FormContacts;
+            contacts.Show();
+            contacts.Table18TableAdapter.FillByCurrent(contacts.TrackerDataSet.Table18);
+            contacts.TreeView1.SelectedNode = contacts.TreeView1.Nodes.Cast<TreeNode>().First(n => n.Text == "Market Info     ");
+            Application.DoEvents();
+            FormMarket form = Application.OpenForms.OfType<FormMarket>().Single();
+            form.ToolStripButtonNew.PerformClick();
+            form.ToolStripButtonEdit.PerformClick();
+            form.DataGridViewTable12.Focus();
+            form.DataGridViewTable12.CurrentCell = form.DataGridViewTable12[0, 1];
+            form.ListBoxProducts.Focus();
+            form.ListBoxProducts.SelectedIndex = 0;
+            form.Close();
+            Assert.Equal(new[] { "Widget" }, Rows("Tracker", "SELECT Text01 FROM Table12"));
+        }
     }
 }
