@@ -56,13 +56,15 @@ namespace Explorer
 					}
 				};
 				// Mono's grid leaves a row typed into its empty last row pending, to be cancelled when the next one is added, and
-				// stores it empty where nothing was typed: as the row is left, or its form closes, it is stored if something was typed
+				// stores it empty where nothing was typed: as the row is left (also when the grid is left with nothing being typed: another
+				// control of the list would store it by moving the position), or its form closes, it is stored if something was typed
 				// into it (its list tells the grid nothing new: Mono's grid would show it twice) and dropped if not.
+				Func<DataRowView, bool> untyped = view => view.Row.Table.Columns.Cast<DataColumn>().All(c => c.AutoIncrement || view.Row.IsNull(c));
 				Action<object> leave = row =>
 				{
 					if (row is DataRowView view && view.IsNew && row == rows.Current)
 					{
-						if (view.Row.Table.Columns.Cast<DataColumn>().All(c => c.AutoIncrement || view.Row.IsNull(c)))
+						if (untyped(view))
 							rows.CancelEdit();
 						else
 						{
@@ -73,11 +75,12 @@ namespace Explorer
 					}
 				};
 				grid.RowLeave += (sender, e) => leave(grid.Rows[e.RowIndex].DataBoundItem);
+				grid.Leave += (sender, e) => { if (!grid.IsCurrentCellDirty && rows.Current is DataRowView view && view.IsNew) grid.CurrentCell = null; };
 				// Mono's grid adds a row to the list as its empty last row is entered, and Down there moves past it onto a new empty row,
 				// taking the first away under the move (the program ends): Down on a row that nothing was typed into stays on it, as on .NET.
 				grid.KeyDown += (sender, e) =>
 				{
-					if (e.KeyCode == Keys.Down && grid.CurrentRow?.DataBoundItem is DataRowView view && view.IsNew && view.Row.Table.Columns.Cast<DataColumn>().All(c => c.AutoIncrement || view.Row.IsNull(c)))
+					if (e.KeyCode == Keys.Down && grid.CurrentRow?.DataBoundItem is DataRowView view && view.IsNew && untyped(view))
 					{
 						grid.AllowUserToAddRows = false;
 						grid.BeginInvoke(new MethodInvoker(() => grid.AllowUserToAddRows = true));
