@@ -31,6 +31,11 @@ namespace Microsoft.Office.Interop.Outlook
             {
                 Window.WindowState = value == OlWindowState.olMaximized ? FormWindowState.Maximized
                     : value == OlWindowState.olMinimized ? FormWindowState.Minimized : FormWindowState.Normal;
+                for (int i = 0; i < 40 && (value == OlWindowState.olMinimized ? Form.ActiveForm == window : window.WindowState == FormWindowState.Minimized); i++)
+                {   // at once, as on Windows: the window manager has hidden the window (and taken its focus) or shown it again
+                    System.Threading.Thread.Sleep(25);
+                    System.Windows.Forms.Application.DoEvents();
+                }
                 if (value != OlWindowState.olMinimized && window.Visible) window.TakeFocus();   // restored, it comes to the front with the keys
             }
         }
