@@ -630,7 +630,7 @@ namespace Explorer
 				My.MyProject.Forms.FormStartUp.Show();
 				this.Close();
 			}
-			this.Hide();
+			// The form closes anyway: hidden while it closes, Mono goes on to paint the borders of its grids after they are gone (the program ends).
 		}
 
 		private void FormMasterTables_Load(object sender, EventArgs e)
