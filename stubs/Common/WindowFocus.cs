@@ -17,16 +17,23 @@ namespace StandIns
             form.Show();
             form.Activate();
             if (Environment.OSVersion.Platform != PlatformID.Unix) return;
-            for (int i = 0; i < 5; i++) Application.DoEvents();
+            // A window manager activates the window once it has shown it (the X input focus can't be set before).
+            if (Activated(form)) return;
             IntPtr display = XOpenDisplay(IntPtr.Zero);
             if (display == IntPtr.Zero) return;
             XSetInputFocus(display, form.Handle, 2, IntPtr.Zero);
             XCloseDisplay(display);
+            Activated(form);
+        }
+
+        static bool Activated(Form form)
+        {
             for (int i = 0; i < 40 && Form.ActiveForm != form; i++)
             {
                 System.Threading.Thread.Sleep(25);
                 Application.DoEvents();
             }
+            return Form.ActiveForm == form;
         }
     }
 }

@@ -276,24 +276,6 @@ namespace Microsoft.Office.Interop.Outlook
             Go(Page.Folder);
         }
 
-        // Without a window manager (Xvfb) nothing gives the window the X input focus that Mono's SendKeys needs.
-        [DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr name);
-        [DllImport("libX11")] static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
-        [DllImport("libX11")] static extern int XCloseDisplay(IntPtr display);
-
-        internal void TakeFocus()
-        {
-            if (Environment.OSVersion.Platform != PlatformID.Unix) return;
-            for (int i = 0; i < 5; i++) System.Windows.Forms.Application.DoEvents();
-            IntPtr display = XOpenDisplay(IntPtr.Zero);
-            if (display == IntPtr.Zero) return;
-            XSetInputFocus(display, Handle, 2, IntPtr.Zero);
-            XCloseDisplay(display);
-            for (int i = 0; i < 40 && ActiveForm != this; i++)
-            {
-                System.Threading.Thread.Sleep(25);
-                System.Windows.Forms.Application.DoEvents();
-            }
-        }
+        internal void TakeFocus() => StandIns.WindowFocus.Take(this);
     }
 }
