@@ -140,6 +140,7 @@ namespace Explorer.Tests
             Directory.CreateDirectory(Path.GetDirectoryName(log));
             File.WriteAllText(log, "old\t555-0\tOld Call\tOldco\n");
             FormContacts form = OpenCurrentContacts();
+            Call(form, "TimerGeneral_Tick");   // the timer shows Copy where the company phone is empty
             form.ButtonCopy.PerformClick();
             form.ToolStripButtonSave.PerformClick();
             Assert.Equal(new[] { "555-1000" }, Rows("Tracker", "SELECT Text13 FROM Table18"));
