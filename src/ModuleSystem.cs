@@ -131,11 +131,12 @@ namespace Explorer
 		{
 			System.Collections.Generic.List<string[]> table = new System.Collections.Generic.List<string[]>();
 			DataGridViewColumn[] columns = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && grid.SelectedCells.Cast<DataGridViewCell>().Any(cell => cell.ColumnIndex == c.Index)).OrderBy(c => c.DisplayIndex).ToArray();
+			string[] rowHeader = grid.RowHeadersVisible ? new[] { "" } : new string[0];
 			if (grid.ClipboardCopyMode != DataGridViewClipboardCopyMode.EnableWithoutHeaderText)
-				table.Add(new[] { "" }.Where(h => grid.RowHeadersVisible).Concat(columns.Select(c => c.HeaderText)).ToArray());
+				table.Add(rowHeader.Concat(columns.Select(c => c.HeaderText)).ToArray());
 			foreach (DataGridViewRow row in grid.Rows)
 				if (row.Visible && !row.IsNewRow && columns.Any(c => row.Cells[c.Index].Selected))
-					table.Add(new[] { "" }.Where(h => grid.RowHeadersVisible).Concat(columns.Select(c => Convert.ToString(row.Cells[c.Index].FormattedValue))).ToArray());
+					table.Add(rowHeader.Concat(columns.Select(c => Convert.ToString(row.Cells[c.Index].FormattedValue))).ToArray());
 			DataObject content = new DataObject();
 			content.SetText(string.Join("\r\n", table.Select(r => string.Join("\t", r))));
 			content.SetText("<TABLE>" + string.Concat(table.Select(r => "<TR>" + string.Concat(r.Select(v => "<TD>" + System.Net.WebUtility.HtmlEncode(v) + "</TD>")) + "</TR>")) + "</TABLE>", TextDataFormat.Html);

@@ -1,4 +1,4 @@
-// Shared by the stand-ins' windows (Outlook's note, Excel's workbook; not the real things): gives a window the keyboard
+// Shared by the stand-ins' windows (Outlook's explorer and note, Excel's workbook; not the real things): gives a window the keyboard
 // focus that Mono's SendKeys writes to. Without a window manager (Xvfb) nothing else gives it the X input focus.
 using System;
 using System.Runtime.InteropServices;
