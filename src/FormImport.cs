@@ -113,6 +113,7 @@ namespace Explorer
             this.Table18BindingSource.MoveFirst();
             ModuleSystem.Hourglass();
             this.ProgressBar1.Visible = true;
+            this.ProgressBar1.Value = 0;
             this.ProgressBar1.Maximum = this.ContactsBindingSource.Count;
             this.ProgressBar1.Minimum = 0;
             this.LabelImport.Visible = true;

@@ -137,6 +137,7 @@ namespace Explorer
             ModuleSystem.Hourglass();
 
             ProgressBar1.Visible = true;
+            ProgressBar1.Value = 0;
             ProgressBar1.Maximum = ContactsBindingSource.Count;
             ProgressBar1.Minimum = 0;
 

@@ -96,11 +96,17 @@ namespace Explorer
 				radio.MouseDown += (sender, e) => radio.AutoCheck = true;
 				radio.MouseLeave += (sender, e) => radio.AutoCheck = true;
 			}
-			// Mono's ToolStripTextBox raises no Click: a click into its box raises it.
+			// Mono's ToolStripTextBox raises no Click: a click into its box raises it. Mono's ToolStripControlHost also disposes its
+			// control from its finalizer, which runs for every object as the program ends, after GDI+ has shut down, and the control's
+			// layout then ends the exit in a GDI+ error: as on .NET, a host that is never disposed leaves its control alone.
 			if (control is ToolStrip strip)
 				foreach (ToolStripItem item in strip.Items)
+				{
+					if (item is ToolStripControlHost)
+						GC.SuppressFinalize(item);
 					if (item is ToolStripTextBox box)
 						box.TextBox.MouseUp += (sender, e) => box.PerformClick();
+				}
 			foreach (Binding binding in control.DataBindings)
 			{
 				Binding b = binding;

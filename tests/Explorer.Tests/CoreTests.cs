@@ -157,14 +157,15 @@ namespace Explorer.Tests
         }
 
         [Fact]
-        public void ImportOutlookContactsCopiesTheExportIntoNewRowsWithNoValueForEmptyFields()
+        public void ImportOutlookContactsCopiesTheExportIntoNewRowsEachTimeWithNoValueForEmptyFields()
         {
             Execute("OutlookContacts", "INSERT INTO Contacts (Company, FirstName, User3, User4) VALUES ('Acme', 'Ann', '4', '2024-03-01'), ('Globex', 'Bob', '', '')");
             Execute("Tracker", "INSERT INTO Table18 (Text01) VALUES ('Existing')");
             FormImportNew form = MyProject.Forms.FormImportNew;
             form.Show();
             form.ButtonImport.PerformClick();
-            Assert.Equal(new[] { "Existing|||", "Acme|Ann|4|2024-03-01", "Globex|Bob||" },
+            form.ButtonImport.PerformClick();
+            Assert.Equal(new[] { "Existing|||", "Acme|Ann|4|2024-03-01", "Globex|Bob||", "Acme|Ann|4|2024-03-01", "Globex|Bob||" },
                 Rows("Tracker", "SELECT Text01, Text03, Number01, date(Date01) FROM Table18 ORDER BY Autonumber"));
             form.Close();
             Assert.True(form.IsDisposed);
