@@ -1175,6 +1175,7 @@ namespace Explorer
                 // CLEAN UP
                 //
                 NewLateBinding.LateSet(objWord, null, "DisplayAlerts", new object[] { false }, null, null);
+                NewLateBinding.LateCall(objWord, null, "Quit", new object[] { false }, new string[] { "SaveChanges" }, null, null, true);
                 objWord = null;
                 My.MyProject.Computer.Clipboard.Clear();
                 Table06DataGridView.ClearSelection();
@@ -1182,6 +1183,11 @@ namespace Explorer
             }
             catch (Exception ex)
             {
+                if (objWord != null)
+                {
+                    NewLateBinding.LateCall(objWord, null, "Quit", new object[] { false }, new string[] { "SaveChanges" }, null, null, true);
+                }
+                objWord = null;
                 Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, null);
             }
         }

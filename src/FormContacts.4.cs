@@ -587,7 +587,16 @@ namespace Explorer
 
 		private void TextBoxWebPage_DoubleClick1(object sender, EventArgs e)
 		{
-			Process.Start(TextBoxWebPage.Text);
+			try
+			{
+				Process.Start(TextBoxWebPage.Text);
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, null);
+				ProjectData.ClearProjectError();
+			}
 		}
 	}
 }

@@ -1999,6 +1999,7 @@ namespace Explorer
 				{
 				false
 				}, null, null);
+				NewLateBinding.LateCall(objword, null, "Quit", new object[] { false }, new string[] { "SaveChanges" }, null, null, true);
 				objword = null;
 				MyProject.Computer.Clipboard.Clear();
 				DataGridView1.ClearSelection();
@@ -2008,6 +2009,11 @@ namespace Explorer
 			{
 				ProjectData.SetProjectError(ex);
 				Exception ex2 = ex;
+				if (objword != null)
+				{
+					NewLateBinding.LateCall(objword, null, "Quit", new object[] { false }, new string[] { "SaveChanges" }, null, null, true);
+				}
+				objword = null;
 				Interaction.MsgBox(ex2.Message, MsgBoxStyle.Critical);
 				ProjectData.ClearProjectError();
 			}

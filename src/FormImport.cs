@@ -151,6 +151,8 @@ namespace Explorer
                 this.ContactsBindingSource.MoveNext();
                 this.ProgressBar1.Value++;
             }
+            this.Table18BindingSource.EndEdit();
+            this.Table18TableAdapter.Update(this.TrackerDataSet);
             Mono.Data.Sqlite.SqliteConnection connection = new Mono.Data.Sqlite.SqliteConnection(My.MySettings.Default.TrackerConnectionString);
             connection.Open();
             string str = "DROP TABLE Contacts";
@@ -162,6 +164,7 @@ namespace Explorer
             this.ProgressBar1.Visible = false;
             this.LabelImport.Text = "Importing complete !";
             this.ButtonSave.Visible = true;
+            this.ButtonImport.Enabled = false;
             this.ButtonSave.Focus();
         }
 

@@ -69,15 +69,20 @@ namespace Explorer
                 try
                 {
                     ModuleSystem.Hourglass();
-                    if ((Microsoft.VisualBasic.FileSystem.Dir(Application.StartupPath + @"\Tracker.mdb", Microsoft.VisualBasic.FileAttribute.Normal) ?? "") != "")
-                        System.IO.File.Delete(Application.StartupPath + @"\Tracker.mdb");
                     {
                         var withBlock = new DAO.DBEngine();
                         var withBlock1 = withBlock.Workspaces[0].OpenDatabase(TextBoxServer.Text, true, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
                         bool tableresult = ModuleReplication.MakeReplicable(ref withBlock1);
+                        if (tableresult && (Microsoft.VisualBasic.FileSystem.Dir(Application.StartupPath + @"\Tracker.mdb", Microsoft.VisualBasic.FileAttribute.Normal) ?? "") != "")
+                            System.IO.File.Delete(Application.StartupPath + @"\Tracker.mdb");
                         var destination = TextBoxLocalPath.Text + @"\Tracker.mdb";
-                        tableresult = ModuleReplication.CopyReplica(ref withBlock1, ref destination);
+                        tableresult = tableresult && ModuleReplication.CopyReplica(ref withBlock1, ref destination);
                         withBlock1.Close();
+                        if (!tableresult)
+                        {
+                            ModuleSystem.Arrow();
+                            return;
+                        }
                     }
 
                     LabelLocal.Visible = false;

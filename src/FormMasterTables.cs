@@ -624,11 +624,8 @@ namespace Explorer
 
 			ModuleSystem.Arrow();
 
-			if (Interaction.Environ("USERNAME") == "Sample Developer") {
-				Close();
-			} else {
+			if (Interaction.Environ("USERNAME") != "Sample Developer") {
 				My.MyProject.Forms.FormStartUp.Show();
-				this.Close();
 			}
 			// The form closes anyway: hidden while it closes, Mono goes on to paint the borders of its grids after they are gone (the program ends).
 		}

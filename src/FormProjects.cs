@@ -373,8 +373,8 @@ namespace Explorer {
         
         private void Timer2_Tick(object sender, EventArgs e) {
             this.Timer2.Enabled = false;
-            NewLateBinding.LateCall(NewLateBinding.LateGet(objWord, null, "Application", new object[0], null, null, null), null, "Quit", new object[] { false }, new string[] { "SaveChanges" }, null, null, true);
             NewLateBinding.LateSet(objWord, null, "DisplayAlerts", new object[] { false }, null, null);
+            NewLateBinding.LateCall(NewLateBinding.LateGet(objWord, null, "Application", new object[0], null, null, null), null, "Quit", new object[] { false }, new string[] { "SaveChanges" }, null, null, true);
             this.objWord = null;
         }
         

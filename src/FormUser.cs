@@ -89,7 +89,6 @@ namespace Explorer
 
         private void ButtonEdit_Click(object sender, EventArgs e)
         {
-            Text01TextBox.Text = "";
             try
             {
                 if (OpenFileDialog1.ShowDialog() == DialogResult.OK)

@@ -973,6 +973,8 @@ namespace Explorer
                 ModuleSystem.Arrow();
                 LabelWord.Visible = false;
                 ButtonSave.Visible = false;
+                if (objWord != null)
+                    ((Microsoft.Office.Interop.Word._Application)objWord).Quit();
                 objWord = null;
                 ProgressBar1.Value = 0;
                 ProgressBar1.Visible = false;

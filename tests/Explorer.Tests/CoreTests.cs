@@ -76,6 +76,29 @@ namespace Explorer.Tests
         }
 
         [Fact]
+        public void ReplicaThatFailsKeepsTheLocalDatabaseAndReportsNoReplica()
+        {
+            string local = Path.Combine(Application.StartupPath, "Tracker.mdb");
+            File.Copy(Path.Combine(Folder, "Tracker.mdb"), local, true);
+            try
+            {
+                FormMaintenance form = OpenMaintenance();
+                form.TextBoxLocalPath.Text = Application.StartupPath;
+                form.TextBoxServer.Text = Path.Combine(Folder, "Missing.mdb");
+                Answering(DialogResult.OK, () => form.ButtonReplica.PerformClick());
+                Assert.True(File.Exists(local));
+                form.TextBoxServer.Text = Path.Combine(Folder, "Tracker.mdb");
+                form.TextBoxLocalPath.Text = Path.Combine(Folder, "Missing");
+                string[] boxes = Answering(DialogResult.OK, () => form.ButtonReplica.PerformClick());
+                Assert.DoesNotContain(boxes, b => b.Contains("A replica has been created"));
+            }
+            finally
+            {
+                File.Delete(local);
+            }
+        }
+
+        [Fact]
         public void SynchronizeBringsRowsAddedOnEachSideToTheOther()
         {
             string server = Path.Combine(Folder, "Server");
@@ -150,6 +173,8 @@ namespace Explorer.Tests
             FormImport form = MyProject.Forms.FormImport;
             form.Show();
             form.ButtonImport.PerformClick();
+            Assert.Equal(3, Rows("Tracker", "SELECT Autonumber FROM Table18").Length);
+            Assert.False(form.ButtonImport.Enabled);
             form.Close();
             Assert.Equal(new[] { "Existing||||||", "Acme|Ann|Lee|Paris|Sam|4|met", "Globex|Bob|Ray|Rome|Tom||" },
                 Rows("Tracker", "SELECT Text01, Text03, Text04, Text07, Text21, Number01, Mem01 FROM Table18 ORDER BY Autonumber"));
