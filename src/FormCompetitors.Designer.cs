@@ -996,6 +996,7 @@ namespace Explorer
             {
                 ModuleSystem.Arrow();
                 Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, null);
+                e.Cancel = true;
             }
         }
 

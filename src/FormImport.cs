@@ -65,7 +65,7 @@ namespace Explorer
                     Thread.Sleep(0x3e8);
                     MyProject.Computer.Keyboard.SendKeys("%{n}", true);
                     Thread.Sleep(0x3e8);
-                    MyProject.Computer.Keyboard.SendKeys(Application.StartupPath + @"\Tracker.mdb");
+                    MyProject.Computer.Keyboard.SendKeys(System.Text.RegularExpressions.Regex.Replace(Application.StartupPath + @"\Tracker.mdb", @"[+^%~(){}\[\]]", "{$0}"));
                     Thread.Sleep(0x3e8);
                     MyProject.Computer.Keyboard.SendKeys("%{n}", true);
                     Thread.Sleep(0x3e8);

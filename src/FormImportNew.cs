@@ -77,7 +77,7 @@ namespace Explorer
                 System.Threading.Thread.Sleep(1000);
                 keyboard.SendKeys("%{n}", true);
                 System.Threading.Thread.Sleep(1000);
-                keyboard.SendKeys(System.Windows.Forms.Application.StartupPath + "\\OutlookContacts.mdb");
+                keyboard.SendKeys(System.Text.RegularExpressions.Regex.Replace(System.Windows.Forms.Application.StartupPath + "\\OutlookContacts.mdb", @"[+^%~(){}\[\]]", "{$0}"));
                 System.Threading.Thread.Sleep(1000);
                 keyboard.SendKeys("%{n}", true);
                 System.Threading.Thread.Sleep(1000);

@@ -1410,6 +1410,7 @@ namespace Explorer
                 Exception excep = ex;
                 ModuleSystem.Arrow();
                 Interaction.MsgBox(excep.Message, Constants.vbCritical);
+                e.Cancel = true;
                 ProjectData.ClearProjectError();
             }
         }

@@ -38,6 +38,7 @@ namespace Explorer
                 Exception exception = ex;
                 ModuleSystem.Arrow();
                 Interaction.MsgBox(exception.Message, MsgBoxStyle.Critical, null);
+                e.Cancel = true;
                 ProjectData.ClearProjectError();
             }
         }

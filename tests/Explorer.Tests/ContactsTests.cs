@@ -136,7 +136,7 @@ namespace Explorer.Tests
         public void CopyPhoneAndPhoneLogForJdoe()
         {
             Execute("Tracker", "INSERT INTO Table18 (Text01, Text03, Text04, Text11) VALUES ('Acme', 'Ann', 'Archer', '555-1000')");
-            string log = Path.Combine(Folder, "C", "Users", "Alnevan", "Documents", "Outlook", "Telephone.xls");
+            string log = Path.Combine(Folder, "C", "Users", "jdoe", "Documents", "Outlook", "Telephone.xls");
             Directory.CreateDirectory(Path.GetDirectoryName(log));
             File.WriteAllText(log, "old\t555-0\tOld Call\tOldco\n");
             FormContacts form = OpenCurrentContacts();

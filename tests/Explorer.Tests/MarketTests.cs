@@ -119,6 +119,10 @@ namespace Explorer.Tests
             Assert.Contains("COMPETITORS", Printed(() => form.ToolStripButtonPrint.PerformClick()));
             form.BindingNavigatorAddNewItem.PerformClick();
             form.Text01TextBox.Text = "NewProduct";
+            Execute("Tracker", "ALTER TABLE Table06 RENAME TO Moved");
+            Answering(DialogResult.OK, () => form.Close());
+            Assert.False(form.IsDisposed);   // a save that fails keeps the screen and its edits
+            Execute("Tracker", "ALTER TABLE Moved RENAME TO Table06");
             form.Close();
             Assert.Equal(new[] { "RivalGadget", "Thing", "NewProduct" }, Rows("Tracker", "SELECT Text01 FROM Table06"));
         }
